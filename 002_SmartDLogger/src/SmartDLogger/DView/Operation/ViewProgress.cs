@@ -1,0 +1,87 @@
+using System.Drawing;
+using System.Windows.Forms;
+using SmartDLogger.DUtility;
+
+namespace SmartDLogger.DView.Operation
+{
+    public partial class ViewProgress : UserControl
+    {
+        int m_iCurrentStep;
+
+        public ViewProgress()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows step images 1 to step and hides the rest, so step 7 shows pbStep1 to pbStep7 and
+        /// hides pbStep8 to pbStep10. A step of zero or below hides all ten.
+        /// </summary>
+        public void SetProgressStatus(int step)
+        {
+            m_iCurrentStep = step;
+
+            // Above 10, only the value is stored and the images stay as they were.
+            if (step <= 10)
+            {
+                for (int i = 1; i <= 10; i++)
+                {
+                    string controlName = "pbStep" + i.ToString();
+                    // Lookup goes by Name, so the order in which the boxes are declared or added
+                    // does not matter. A step whose name is missing or found more than once is
+                    // skipped.
+                    Control[] control = this.Controls.Find(controlName, true);
+
+                    if (control.Length == 1)
+                    {
+                        if (i <= step)
+                            control[0].Visible = true;
+                        else
+                            control[0].Visible = false;
+                    }
+                }
+            }
+
+            // Repaints at once rather than waiting for the message loop.
+            this.Refresh();
+        }
+
+        /// <summary>
+        /// 스킨설정
+        /// </summary>
+        /// <param name="maker">제조사(Zalvirio, Zentemex, Jalberex, SelroNix)</param>
+        public void SetSkinTheme(CommonManager.Maker maker)
+        {
+            // Only Zalvirio and Zentemex swap images; other makers keep the current ones, which
+            // after construction are the Zalvirio set.
+            switch (maker)
+            {
+                case CommonManager.Maker.Zalvirio:
+                    this.pbStep1.Image = SmartDLogger.Properties.Resources.com_bottom_ing_1;
+                    this.pbStep2.Image = SmartDLogger.Properties.Resources.com_bottom_ing_2;
+                    this.pbStep3.Image = SmartDLogger.Properties.Resources.com_bottom_ing_3;
+                    this.pbStep4.Image = SmartDLogger.Properties.Resources.com_bottom_ing_4;
+                    this.pbStep5.Image = SmartDLogger.Properties.Resources.com_bottom_ing_5;
+                    this.pbStep6.Image = SmartDLogger.Properties.Resources.com_bottom_ing_6;
+                    this.pbStep7.Image = SmartDLogger.Properties.Resources.com_bottom_ing_7;
+                    this.pbStep8.Image = SmartDLogger.Properties.Resources.com_bottom_ing_8;
+                    this.pbStep9.Image = SmartDLogger.Properties.Resources.com_bottom_ing_9;
+                    this.pbStep10.Image = SmartDLogger.Properties.Resources.com_bottom_ing_10;
+                    break;
+
+                case CommonManager.Maker.Zentemex:
+                    this.pbStep1.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_1;
+                    this.pbStep2.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_2;
+                    this.pbStep3.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_3;
+                    this.pbStep4.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_4;
+                    this.pbStep5.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_5;
+                    this.pbStep6.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_6;
+                    this.pbStep7.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_7;
+                    this.pbStep8.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_8;
+                    this.pbStep9.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_9;
+                    this.pbStep10.Image = SmartDLogger.Properties.Resources.k_com_bottom_ing_10;
+                    break;
+            }
+        }
+    }
+}
