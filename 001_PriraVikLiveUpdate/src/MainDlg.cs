@@ -733,6 +733,9 @@ namespace PriraVikLiveUpdate
                             di.CreateSubdirectory(directory);
                     }
 
+                    if (entry.IsDirectory)
+                        continue;
+
                     FileInfo fltarget = new FileInfo(strTargetPath);
 
                     using (fsOutput = fltarget.Create())

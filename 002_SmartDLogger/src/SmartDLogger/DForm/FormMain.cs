@@ -297,7 +297,7 @@ namespace SmartDLogger.DForm
             }
         }
 
-        public void SetOperationView(OperationView operationView, bool isStarting, object startOption)
+        public void SetOperationView(OperationView operationView, bool isStarting, object startOption = null)
         {   
             //다른 procedure에 대한 뷰 설정
             viewConvertor.Visible = false;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using SmartDLogger.DUtility;
 using SmartDLogger.DUtility.CommonManager;
-using SmartDLogger.DUtility.ContrlInterface;
 using SmartDLogger.DUtility.CoreManager;
 using SmartDLogger.Properties;
 

@@ -2,6 +2,31 @@ namespace SmartDLogger.UpdateInfoService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetValidatedLatestVersionInfoRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValidatedLatestVersionInfo", Namespace="http://inside.serviceportal.example/", Order=0)]
+        public SmartDLogger.UpdateInfoService.GetValidatedLatestVersionInfoRequestBody Body;
+
+        public GetValidatedLatestVersionInfoRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://inside.serviceportal.example/")]
+    public class GetValidatedLatestVersionInfoRequestBody {
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string module;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string clientVersion;
+
+        public GetValidatedLatestVersionInfoRequestBody() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetValidatedLatestVersionInfoResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetValidatedLatestVersionInfoResponse", Namespace="http://inside.serviceportal.example/", Order=0)]
         public SmartDLogger.UpdateInfoService.GetValidatedLatestVersionInfoResponseBody Body;

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using SmartDLogger.DUtility;
+using CommonManager = SmartDLogger.DUtility.CommonManager;
 
 namespace SmartDLogger.DView.Operation
 {

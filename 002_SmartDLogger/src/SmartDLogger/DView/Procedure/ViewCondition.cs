@@ -6,15 +6,10 @@ using System.Windows.Forms;
 
 using SmartDLogger.DForm;
 using SmartDLogger.DUtility;
-using SmartDLogger.DUtility.PortManager;
 using SmartDLogger.DUtility.CommonManager;
 using SmartDLogger.DUtility.StatusManager;
-using SmartDLogger.DUtility.LogManager;
 using SmartDLogger.DUtility.CoreManager;
-using SmartDLogger.DUtility.ConfigManager;
 using SmartDLogger.Properties;
-using SmartDLogger.DATABASE.DAO;
-using SmartDLogger.DATABASE.DTO;
 
 namespace SmartDLogger.DView.Procedure
 {

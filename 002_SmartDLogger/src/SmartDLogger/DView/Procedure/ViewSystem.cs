@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using SmartDLogger.DForm;
 
 using SmartDLogger.DUtility;
+using CommonManager = SmartDLogger.DUtility.CommonManager;
 using SmartDLogger.Properties;
 using SmartDLogger.DUtility.CoreManager;
 
