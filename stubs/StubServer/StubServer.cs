@@ -180,8 +180,9 @@ namespace Stubs
                     }
                     return true;
                 case "GetValidatedLatestVersionInfo":
+                    // Build metadata ("1.0.0+abc", a file's ProductVersion) takes no part in the comparison.
                     XElement latest = Find("Latest", "module", arg("module"));
-                    if (latest == null || new Version(arg("clientVersion")) >= new Version((string)latest.Attribute("version"))) {
+                    if (latest == null || new Version(arg("clientVersion").Split('+')[0]) >= new Version((string)latest.Attribute("version"))) {
                         return "FALSE";
                     }
                     return Url + "files/" + (string)latest.Attribute("file");

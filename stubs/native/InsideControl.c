@@ -6,11 +6,11 @@
    the SD card), 2 no answer from the car, 3 result file not written; SendFiletoCompactVCI also
    0x2000 no SD card, 0x2002 file not created, 0x2004 write error, 0x2005 close error. */
 #include "native.h"
+#include <sys/stat.h>
 /* The INI functions stay private to this library. */
 #pragma GCC visibility push(hidden)
 #include "k32.c"
 #pragma GCC visibility pop
-#include <sys/stat.h>
 
 enum { NO_DEVICE = 1, NO_ANSWER = 2, WRITE_FAIL = 3 };
 

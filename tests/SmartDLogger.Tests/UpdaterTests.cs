@@ -59,7 +59,8 @@ namespace SmartDLogger.Tests
             catch (Exception) { }
         }
 
-        // Runs the updater as its Program does; answers its Retry/Cancel box with Cancel.
+        // Runs the updater as its Program does; answers its Retry/Cancel box with Cancel. After Cancel the job's
+        // DoEvents eats Mono's quit message, so the loop is ended here once the dialog is gone.
         void RunUpdater(string zipUrl)
         {
             var dlg = new MainDlg(new[] { Prog, zipUrl, "DLoggerAnalyzer", "FALSE" });
@@ -70,7 +71,7 @@ namespace SmartDLogger.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != dlg).ToList())
                         f.DialogResult = DialogResult.Cancel;
-                    if (sw.Elapsed.TotalSeconds > 60) dlg.Close();
+                    if (dlg.IsDisposed || sw.Elapsed.TotalSeconds > 60) Application.ExitThread();
                 };
                 timer.Start();
                 Application.Run(dlg);

@@ -77,12 +77,13 @@ namespace SmartDLogger.DView.Operation
             // 
             // laDataFolder
             // 
-            this.laDataFolder.AutoSize = true;
+            this.laDataFolder.AutoEllipsis = true;
             this.laDataFolder.BackColor = System.Drawing.Color.Transparent;
             this.laDataFolder.Font = new System.Drawing.Font("Arial", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.laDataFolder.ForeColor = System.Drawing.Color.FromArgb(20, 108, 200);
             this.laDataFolder.Location = new System.Drawing.Point(45, 195);
             this.laDataFolder.Name = "laDataFolder";
+            this.laDataFolder.Size = new System.Drawing.Size(920, 27);
             this.laDataFolder.TabIndex = 3;
             // 
             // pbButtonConvert

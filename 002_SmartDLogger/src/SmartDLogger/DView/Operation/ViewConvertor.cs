@@ -169,6 +169,7 @@ namespace SmartDLogger.DView.Operation
             EventDataSet eventDataSet = new EventDataSet();
             eventDataSet.ReadXml(eventFilePath);
 
+            // Event files created before 07/22/2013 are not supported. CreateDate: "yyyy-MM-dd HH:mm:ss".
             if (DateTime.Parse(eventDataSet.Header[0].CreateDate, CultureInfo.InvariantCulture) < new DateTime(2013, 7, 22))
             {
                 result.IsResult = false;
@@ -179,7 +180,9 @@ namespace SmartDLogger.DView.Operation
                 return result;
             }
 
+            // The data folder is made by the first manual run, so it may not exist yet.
             string gdlDataFileFolder = Path.Combine((this.ParentForm as FormMain).GetOptionDataFolder(), this._sProjectName ?? string.Empty);
+            Directory.CreateDirectory(gdlDataFileFolder);
 
             this.bgwConversion.RunWorkerAsync(new string[] { eventFilePath, gdlDataFileFolder });
 
@@ -202,7 +205,8 @@ namespace SmartDLogger.DView.Operation
             StringBuilder gdlDataFileName = new StringBuilder(260);
             UnitResult result = new UnitResult();
 
-            // No record file name: every recorded file beside the event file is converted.
+            // The sleep mode is the one set with the symptom (ViewSystem). No record file name:
+            // every recorded file beside the event file is converted.
             int errorCode = StaticClassUtility.ConversionCompactVCIData(
                 StaticClassUtility.m_iCompactVCISleepMode,
                 files[0],

@@ -37,49 +37,49 @@ namespace SmartDLogger.DView.Operation
             // 
             // btInitialization
             // 
-            this.btInitialization.Location = new System.Drawing.Point(20, 35);
+            this.btInitialization.Location = new System.Drawing.Point(8, 35);
             this.btInitialization.Name = "btInitialization";
-            this.btInitialization.Size = new System.Drawing.Size(88, 40);
+            this.btInitialization.Size = new System.Drawing.Size(92, 40);
             this.btInitialization.TabIndex = 0;
             this.btInitialization.Click += new System.EventHandler(this.btInitialization_Click);
             // 
             // btConvertor
             // 
-            this.btConvertor.Location = new System.Drawing.Point(112, 35);
+            this.btConvertor.Location = new System.Drawing.Point(102, 35);
             this.btConvertor.Name = "btConvertor";
-            this.btConvertor.Size = new System.Drawing.Size(88, 40);
+            this.btConvertor.Size = new System.Drawing.Size(92, 40);
             this.btConvertor.TabIndex = 1;
             this.btConvertor.Click += new System.EventHandler(this.btConvertor_Click);
             // 
             // btAnalyzer
             // 
-            this.btAnalyzer.Location = new System.Drawing.Point(204, 35);
+            this.btAnalyzer.Location = new System.Drawing.Point(196, 35);
             this.btAnalyzer.Name = "btAnalyzer";
-            this.btAnalyzer.Size = new System.Drawing.Size(88, 40);
+            this.btAnalyzer.Size = new System.Drawing.Size(92, 40);
             this.btAnalyzer.TabIndex = 2;
             this.btAnalyzer.Click += new System.EventHandler(this.btAnalyzer_Click);
             // 
             // btSetup
             // 
-            this.btSetup.Location = new System.Drawing.Point(296, 35);
+            this.btSetup.Location = new System.Drawing.Point(290, 35);
             this.btSetup.Name = "btSetup";
-            this.btSetup.Size = new System.Drawing.Size(88, 40);
+            this.btSetup.Size = new System.Drawing.Size(92, 40);
             this.btSetup.TabIndex = 3;
             this.btSetup.Click += new System.EventHandler(this.btSetup_Click);
             // 
             // btFWUpdate
             // 
-            this.btFWUpdate.Location = new System.Drawing.Point(388, 35);
+            this.btFWUpdate.Location = new System.Drawing.Point(384, 35);
             this.btFWUpdate.Name = "btFWUpdate";
-            this.btFWUpdate.Size = new System.Drawing.Size(88, 40);
+            this.btFWUpdate.Size = new System.Drawing.Size(92, 40);
             this.btFWUpdate.TabIndex = 4;
             this.btFWUpdate.Click += new System.EventHandler(this.btFWUpdate_Click);
             // 
             // btUserOption
             // 
-            this.btUserOption.Location = new System.Drawing.Point(480, 35);
+            this.btUserOption.Location = new System.Drawing.Point(478, 35);
             this.btUserOption.Name = "btUserOption";
-            this.btUserOption.Size = new System.Drawing.Size(88, 40);
+            this.btUserOption.Size = new System.Drawing.Size(92, 40);
             this.btUserOption.TabIndex = 5;
             this.btUserOption.Click += new System.EventHandler(this.btUserOption_Click);
             // 
@@ -87,7 +87,7 @@ namespace SmartDLogger.DView.Operation
             // 
             this.btLogOff.Location = new System.Drawing.Point(572, 35);
             this.btLogOff.Name = "btLogOff";
-            this.btLogOff.Size = new System.Drawing.Size(88, 40);
+            this.btLogOff.Size = new System.Drawing.Size(92, 40);
             this.btLogOff.TabIndex = 6;
             this.btLogOff.Click += new System.EventHandler(this.btLogOff_Click);
             // 

@@ -26,7 +26,7 @@ namespace SmartDLogger.DView.Operation
                 button.FlatStyle = FlatStyle.Flat;
                 button.FlatAppearance.BorderSize = 0;
                 button.FlatAppearance.MouseOverBackColor = Color.FromArgb(230, 230, 230);
-                button.Font = new Font("Arial", 13F, FontStyle.Regular, GraphicsUnit.Pixel);
+                button.Font = new Font("Arial", 12F, FontStyle.Regular, GraphicsUnit.Pixel);
             }
             SetToolTips();
         }
@@ -92,7 +92,7 @@ namespace SmartDLogger.DView.Operation
         {
             foreach (Button button in this.Controls)
             {
-                button.Font = StaticClassUtility.GetFont(language, 13f, FontStyle.Regular);
+                button.Font = StaticClassUtility.GetFont(language, 12f, FontStyle.Regular);
             }
             // Rebuilds the texts and tooltips so they are read again from Settings.
             SetToolTips();
