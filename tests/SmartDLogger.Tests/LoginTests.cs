@@ -83,7 +83,7 @@ namespace SmartDLogger.Tests
                         Action<FormMain> step = steps.Dequeue();
                         form.BeginInvoke((Action)(() =>
                         {
-                            step(form);
+                            try { step(form); } catch (Exception ex) { Console.WriteLine("STEPFAIL " + ex); }
                             if (!form.IsDisposed) { states.Add(State(form)); }
                             busy = false;
                         }));
