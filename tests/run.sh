@@ -7,6 +7,8 @@ out=tests/SmartDLogger.Tests/bin/Debug/net48
 packages=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
 cp "$packages"/xunit.runner.console/2.9.3/tools/net48/* "$out"/
 cd "$out"
+# A fresh home: Mono keeps user settings (user.config) there between runs.
+export HOME=$(mktemp -d)
 rm -f results.xml
 rc=0
 MONO_IOMAP=all timeout 1800 xvfb-run -a mono xunit.console.exe SmartDLogger.Tests.dll -noshadow -parallel none -appdomains required -xml results.xml || rc=$?

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using SmartDLogger.DForm;
 using SmartDLogger.DUtility.CoreManager;
@@ -62,7 +63,7 @@ namespace SmartDLogger.Tests
             var clock = Stopwatch.StartNew();
 
             using (StubServer.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StubData.xml"), folder, 8731, Path.Combine(folder, "MdmLog.txt")))
-            using (var timer = new Timer { Interval = 300 })
+            using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
             {
                 timer.Tick += (s, e) =>
                 {
@@ -83,7 +84,12 @@ namespace SmartDLogger.Tests
                         Action<FormMain> step = steps.Dequeue();
                         form.BeginInvoke((Action)(() =>
                         {
-                            try { step(form); } catch (Exception ex) { Console.WriteLine("STEPFAIL " + ex); }
+                            // Mono's HttpWebRequest, under WCF's synchronous calls, can wait out its timeout on a
+                            // thread holding the WinForms SynchronizationContext; the steps run without it.
+                            SynchronizationContext context = SynchronizationContext.Current;
+                            SynchronizationContext.SetSynchronizationContext(null);
+                            try { step(form); }
+                            finally { SynchronizationContext.SetSynchronizationContext(context); }
                             if (!form.IsDisposed) { states.Add(State(form)); }
                             busy = false;
                         }));

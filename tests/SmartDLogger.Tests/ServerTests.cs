@@ -10,17 +10,10 @@ namespace SmartDLogger.Tests
 {
     public class ServerTests
     {
-        // The stand-in server with the stubs' data file, on the port of the App.config endpoints.
-        static StubServer StartServer()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            return StubServer.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StubData.xml"), folder, 8731, Path.Combine(folder, "MdmLog.txt"));
-        }
-
         [Fact]
         public void SystemInfoIsFoundForAKnownRomIdOnly()
         {
-            using (StartServer())
+            using (TestSupport.StartServer())
             {
                 UnitResult known = StaticClassUtility.GetResultSystemInfo("G4FCR01");
                 Assert.True(known.IsResult);
@@ -42,7 +35,7 @@ namespace SmartDLogger.Tests
             Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", device);
             try
             {
-                using (StartServer())
+                using (TestSupport.StartServer())
                 {
                     StaticClassUtility.m_eModuleType = ModuleType.CompactVCI;
                     StaticClassUtility.m_ECUCommType = GetECURomIDCommType.OBD;
