@@ -7,6 +7,8 @@ out=tests/SmartDLogger.Tests/bin/Debug/net48
 packages=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
 cp "$packages"/xunit.runner.console/2.9.3/tools/net48/* "$out"/
 cd "$out"
+# Mono reads application settings from the entry exe's config: give the runner the tests' config.
+cp SmartDLogger.Tests.dll.config xunit.console.exe.config
 # A fresh home: Mono keeps user settings (user.config) there between runs.
 export HOME=$(mktemp -d)
 rm -f results.xml

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 
 using SmartDLogger.DForm;
@@ -19,7 +20,34 @@ namespace SmartDLogger
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FormMain());
+            FormMain formMain = new FormMain();
+            SynchronizationContext.SetSynchronizationContext(new MonoWebCallContext(SynchronizationContext.Current));
+            Application.Run(formMain);
+        }
+
+        /// <summary>
+        /// Mono's web request, under a synchronous service call made on the UI thread, can post a task
+        /// continuation to the WinForms context that the waiting UI thread never runs, so the call waits
+        /// out its timeout. Task continuations run where they are posted; everything else goes to the UI.
+        /// </summary>
+        sealed class MonoWebCallContext : SynchronizationContext
+        {
+            readonly SynchronizationContext ui;
+
+            public MonoWebCallContext(SynchronizationContext ui) { this.ui = ui; }
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                if (d.Method.DeclaringType.Namespace == "System.Threading.Tasks") {
+                    d(state);
+                } else {
+                    ui.Post(d, state);
+                }
+            }
+
+            public override void Send(SendOrPostCallback d, object state) { ui.Send(d, state); }
+
+            public override SynchronizationContext CreateCopy() { return this; }
         }
     }
 }

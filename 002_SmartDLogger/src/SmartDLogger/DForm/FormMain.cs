@@ -168,7 +168,7 @@ namespace SmartDLogger.DForm
                     info.Arguments = argument;
                     info.WorkingDirectory = Application.StartupPath;
                     info.FileName = "PriraVikLiveUpdate.exe";
-                    Process.Start(info);
+                    if (File.Exists(Path.Combine(info.WorkingDirectory, info.FileName))) { Process.Start(info); }
                 }
                 else
                 {

@@ -106,9 +106,9 @@ namespace SmartDLogger.DView.Procedure
                     this.pbConnection.Visible = true;
                     this.axswfConnection.Visible = false;
 
-                    // Only module type 0 sets an image here; other module types keep whatever
+                    // Only a Compact VCI sets an image here; other module types keep whatever
                     // image the picture box already holds.
-                    if ((int)dloggerModule == 0)
+                    if (dloggerModule == ModuleType.CompactVCI)
                     {
                         this.pbConnection.Image = Resources.connect_cvci_pic_1;
                     }
@@ -118,16 +118,16 @@ namespace SmartDLogger.DView.Procedure
                     this.pbConnection.Visible = false;
                     this.axswfConnection.Visible = true;
 
-                    // For other module types, or makers other than Hyundai and Kia, Movie is left
-                    // unchanged and Play runs whatever was loaded before.
-                    if ((int)dloggerModule == 0)
+                    // For other module types, or makers other than Zalvirio and Zentemex, Movie is
+                    // left unchanged and Play runs whatever was loaded before.
+                    if (dloggerModule == ModuleType.CompactVCI)
                     {
                         switch (StaticClassUtility.m_Maker)
                         {
-                            case Maker.Hyundai:
+                            case Maker.Zalvirio:
                                 this.axswfConnection.Movie = Application.StartupPath + @"\swf\connect_cvci_pic_1.swf";
                                 break;
-                            case Maker.Kia:
+                            case Maker.Zentemex:
                                 this.axswfConnection.Movie = Application.StartupPath + @"\swf\k_connect_cvci_pic_1.swf";
                                 break;
                         }

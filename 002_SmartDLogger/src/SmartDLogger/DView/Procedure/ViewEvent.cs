@@ -188,9 +188,12 @@ namespace SmartDLogger.DView.Procedure {
             timer_subProcess_Tick(null, null);
             timer_subProcess.Enabled = false;
 
-            // This runs on every exit path. The event and config files are removed whenever they
-            // exist, and each path field is cleared only when its file was found.
-            this.DeleteLocalEventData();
+            // This runs on every exit path but the two-channel one, whose next pass loads the
+            // event file again. The event and config files are removed whenever they exist, and
+            // each path field is cleared only when its file was found.
+            if (!_IsShow2ChView) {
+                this.DeleteLocalEventData();
+            }
             
         }
 
@@ -426,7 +429,7 @@ namespace SmartDLogger.DView.Procedure {
                     data.Load(StaticClassUtility.m_sEventFilePath);
                     data.SetDTCCodes(dtcCodeResult.StringListValue);
 
-                    StaticClassUtility.m_sDTC = dtcCodeResult.StringValue;
+                    StaticClassUtility.m_sDTC = string.Join(",", dtcCodeResult.StringListValue);
                 }
             }
 
@@ -1345,7 +1348,7 @@ namespace SmartDLogger.DView.Procedure {
             string configFilePath = Application.StartupPath + "\\Data\\CONFIG.DAT";
 
             UnitResult result = new UnitResult();
-            string message = string.Empty;
+            string message = Settings.Default.VIEW_EVENT_MESSAGE_InvalidConfig;
 
             try {
 
@@ -1436,9 +1439,7 @@ namespace SmartDLogger.DView.Procedure {
                 result.IsResult = false;
             } else {
                 Thread.Sleep(500);
-                // The check always looks for the event file name, also when path is the config
-                // file.
-                errCode = StaticClassUtility.IsExistFileFromCompactVCI(StaticClassUtility.m_sEventFileName);
+                errCode = StaticClassUtility.IsExistFileFromCompactVCI(Path.GetFileName(path));
 
                 if (errCode != 0) {
                     result.DialogMessage =

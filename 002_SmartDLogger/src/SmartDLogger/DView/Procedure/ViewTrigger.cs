@@ -98,6 +98,7 @@ namespace SmartDLogger.DView.Procedure
             pbNext.TabStop = false;
             pbNext.MouseLeave += new EventHandler(pbNext_MouseLeave);
             pbNext.Click += new EventHandler(pbNext_Click);
+            pbNext.MouseDown += new MouseEventHandler(pbNext_MouseDown);
             pbNext.MouseHover += new EventHandler(pbNext_MouseHover);
             pbNext.MouseUp += new MouseEventHandler(pbNext_MouseUp);
             // 
@@ -209,7 +210,7 @@ namespace SmartDLogger.DView.Procedure
 
         /// <summary>
         /// Default and Complete show the picture, Ready shows the movie, and None changes nothing.
-        /// Images and movies are only reassigned for BattertyLogger; other modules keep what is
+        /// Images and movies are only reassigned for CompactVCI; other modules keep what is
         /// already loaded.
         /// </summary>
         public void SetGraphicDisplay(GraphicDisplayType displayType, ModuleType dloggerModule)
@@ -221,7 +222,7 @@ namespace SmartDLogger.DView.Procedure
                     pbTrigger.Visible = true;
                     axswfTrigger.Visible = false;
 
-                    if (dloggerModule == ModuleType.BattertyLogger)
+                    if (dloggerModule == ModuleType.CompactVCI)
                     {
                         pbTrigger.Image = Properties.Resources.final_trigger_pic;
                     }
@@ -230,7 +231,7 @@ namespace SmartDLogger.DView.Procedure
                     pbTrigger.Visible = false;
                     axswfTrigger.Visible = true;
 
-                    if (dloggerModule == ModuleType.BattertyLogger)
+                    if (dloggerModule == ModuleType.CompactVCI)
                     {
                         // A maker other than Zalvirio or Zentemex keeps the movie that was set
                         // before.
@@ -260,7 +261,7 @@ namespace SmartDLogger.DView.Procedure
 
         public void SetSkinTheme(Maker maker)
         {
-            if (StaticClassUtility.m_eModuleType == ModuleType.BattertyLogger)
+            if (StaticClassUtility.m_eModuleType == ModuleType.CompactVCI)
             {
                 switch (StaticClassUtility.m_Maker)
                 {

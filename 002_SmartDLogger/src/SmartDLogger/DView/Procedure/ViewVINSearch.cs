@@ -304,9 +304,9 @@ namespace SmartDLogger.DView.Procedure
                     // and maker.
                     this.pbCommunication.Visible = true;
                     this.axswfCommunication.Visible = false;
-                    // Only Auto and Manual modules and the two listed makers set an image; any
-                    // other value keeps the current one.
-                    if (dloggerModule == ModuleType.Auto)
+                    // Only CompactVCI and Manual modules and the two listed makers set an image;
+                    // any other value keeps the current one.
+                    if (dloggerModule == ModuleType.CompactVCI)
                     {
                         switch (StaticClassUtility.m_Maker)
                         {
@@ -329,7 +329,7 @@ namespace SmartDLogger.DView.Procedure
                 case GraphicDisplayType.Processing:
                     this.pbCommunication.Visible = false;
                     this.axswfCommunication.Visible = true;
-                    if (dloggerModule == ModuleType.Auto)
+                    if (dloggerModule == ModuleType.CompactVCI)
                     {
                         switch (StaticClassUtility.m_Maker)
                         {
@@ -350,7 +350,7 @@ namespace SmartDLogger.DView.Procedure
                 // Error only changes the picture and leaves visibility as it was, so the picture
                 // stays hidden while the movie is showing.
                 case GraphicDisplayType.Error:
-                    if (dloggerModule == ModuleType.Auto)
+                    if (dloggerModule == ModuleType.CompactVCI)
                     {
                         switch (StaticClassUtility.m_Maker)
                         {
@@ -404,7 +404,7 @@ namespace SmartDLogger.DView.Procedure
 
             // COMMUNICATION SWF
 
-            if (StaticClassUtility.m_eModuleType == ModuleType.Auto)
+            if (StaticClassUtility.m_eModuleType == ModuleType.CompactVCI)
             {
                 switch (maker)
                 {
