@@ -13,7 +13,7 @@ cp SmartDLogger.Tests.dll.config xunit.console.exe.config
 export HOME=$(mktemp -d)
 rm -f results.xml
 rc=0
-MONO_IOMAP=all timeout 1800 xvfb-run -a mono xunit.console.exe SmartDLogger.Tests.dll -noshadow -parallel none -appdomains required -xml results.xml || rc=$?
+MONO_IOMAP=all timeout 1800 xvfb-run -a mono xunit.console.exe SmartDLogger.Tests.dll -noshadow -parallel none -appdomains denied -xml results.xml || rc=$?
 passed=$(grep -o 'passed="[0-9]*"' results.xml | head -1 | tr -dc 0-9)
 failed=$(grep -o 'failed="[0-9]*"' results.xml | head -1 | tr -dc 0-9)
 echo "${passed:-0} passed, ${failed:-0} failed"

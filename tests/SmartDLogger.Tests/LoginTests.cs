@@ -4,12 +4,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using SmartDLogger.DForm;
 using SmartDLogger.DUtility.CoreManager;
 using SmartDLogger.Properties;
-using Stubs;
 using Xunit;
 
 namespace SmartDLogger.Tests
@@ -46,7 +44,6 @@ namespace SmartDLogger.Tests
         [Fact]
         public void SignInChecksAccountAndPermissionReachesTheProcedureAndLogOffReturns()
         {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             string options = Path.Combine(Application.StartupPath, "OptionInfo.ini");
             string savedOptions = File.Exists(options) ? File.ReadAllText(options) : null;
             File.Delete(options);   // the default options: the Auto procedure
@@ -62,7 +59,7 @@ namespace SmartDLogger.Tests
             bool busy = false;
             var clock = Stopwatch.StartNew();
 
-            using (StubServer.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StubData.xml"), folder, 8731, Path.Combine(folder, "MdmLog.txt")))
+            using (TestSupport.StartServer())
             using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
             {
                 timer.Tick += (s, e) =>
@@ -84,12 +81,7 @@ namespace SmartDLogger.Tests
                         Action<FormMain> step = steps.Dequeue();
                         form.BeginInvoke((Action)(() =>
                         {
-                            // Mono's HttpWebRequest, under WCF's synchronous calls, can wait out its timeout on a
-                            // thread holding the WinForms SynchronizationContext; the steps run without it.
-                            SynchronizationContext context = SynchronizationContext.Current;
-                            SynchronizationContext.SetSynchronizationContext(null);
-                            try { step(form); }
-                            finally { SynchronizationContext.SetSynchronizationContext(context); }
+                            step(form);
                             if (!form.IsDisposed) { states.Add(State(form)); }
                             busy = false;
                         }));
