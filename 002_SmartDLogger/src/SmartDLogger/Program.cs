@@ -20,9 +20,10 @@ namespace SmartDLogger
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            FormMain formMain = new FormMain();
-            SynchronizationContext.SetSynchronizationContext(new MonoWebCallContext(SynchronizationContext.Current));
-            Application.Run(formMain);
+            // Mono installs a new WinForms context with every control unless told not to.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new MonoWebCallContext(new WindowsFormsSynchronizationContext()));
+            Application.Run(new FormMain());
         }
 
         /// <summary>

@@ -23,28 +23,25 @@ namespace SmartDLogger.DView.Operation
         /// This layout must match the native status struct byte for byte: four 4-byte ints at
         /// offsets 0, 4, 8 and 12, followed by the message buffer at 16. With the default ANSI char
         /// set the struct is 16 + 256 = 272 bytes. Moving or resizing any field shifts every value
-        /// GetChkStatus fills in.
+        /// GetChkStatus fills in. Sequential gives the same offsets; Mono passes an Explicit struct
+        /// unmarshalled (dotnet/runtime#65695), so the 272 bytes would overrun its 24.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Sequential)]
         private struct DOWNLOAD_STATUS
         {
-            [FieldOffset(0)]
             public int nStatus;
 
-            [FieldOffset(4)]
             public int nMode;
 
-            [FieldOffset(8)]
             public int nProgress;
 
-            [FieldOffset(12)]
             public int nErrorCode;
 
             /// <summary>
             /// This is an inline buffer of 256 characters, not a pointer. The marshaller turns it
             /// into a string that ends at the first null character.
             /// </summary>
-            [FieldOffset(16), MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
             public string szErrMsg;
         }
         #endregion
@@ -558,7 +555,8 @@ namespace SmartDLogger.DView.Operation
             unitResult.DialogType = DialogType.Confirmation;
             unitResult.DialogButton = DialogButton.OkCancel;
             FormMessage message2 = new FormMessage(unitResult);
-            unitResult.IsResult = true;
+            unitResult.DialogResult = message2.ShowDialog();
+            unitResult.IsResult = unitResult.DialogResult == DialogResult.OK;
             return unitResult;
         }
 

@@ -154,10 +154,10 @@ namespace SmartDLogger.DView.Operation
             //----------------------------------------------
             // In Case of Result is False
             //----------------------------------------------
-            else
+            else if (resultSearch.DialogMessage == null)
             {
-                // Every false search result ends here. That covers both the case where no port
-                // connected and the case where the typed COM port text was rejected.
+                // A false search result ends here when no port connected; rejected COM port text
+                // has already shown its own dialog.
                 resultSearch.DialogMessage = Settings.Default.VIEW_SETUP_MESSAGE_BLUETOOTHCheck;
                 resultSearch.DialogType = DialogType.Caution;
                 resultSearch.DialogButton = DialogButton.Ok;

@@ -915,7 +915,7 @@ namespace SmartDLogger.DView.Procedure {
 
         private UnitResult GetResultSetupManual() {
             FormMain main = this.ParentForm as FormMain;
-            main.SetProgressStatus(8);
+            main.SetProgressStatus(StaticClassUtility.m_eRunType, 5);
 
             UnitResult result = new UnitResult();
 
