@@ -10,7 +10,6 @@ using System.Xml.Linq;
 using SmartDLogger.DForm;
 using SmartDLogger.DUtility.CommonManager;
 using SmartDLogger.DUtility.CoreManager;
-using SmartDLogger.Properties;
 using Stubs;
 using Xunit;
 
@@ -29,8 +28,8 @@ namespace SmartDLogger.Tests
 
         public LiveUpdateTests()
         {
-            // Files the runs write (notice state, options, the user settings FormMain saves) are put back afterwards.
-            files = new[] { "NoticeConfig.cfg", "OptionInfo.ini", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath }
+            // Files the runs write (notice state, options, error log, the user settings FormMain saves) are put back afterwards.
+            files = new[] { "NoticeConfig.cfg", "OptionInfo.ini", "Log/GDL.log", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath }
                 .Select(f => Path.Combine(dir, f)).ToArray();
             saved = files.Select(f => File.Exists(f) ? File.ReadAllText(f) : null).ToArray();
         }
@@ -53,7 +52,8 @@ namespace SmartDLogger.Tests
             typeof(Control).GetMethod("OnClick", Private).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        // The stand-in server whose only update offered is SmartDLogger at this version.
+        // The stand-in server whose only update offered is SmartDLogger at this version, on the port of the program's
+        // endpoints (read from the client endpoint: in an xunit AppDomain, Mono gives Settings their defaults).
         static StubServer Start(string version)
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -62,7 +62,7 @@ namespace SmartDLogger.Tests
             data.Elements("Latest").Where(e => (string)e.Attribute("module") != "SmartDLogger").Remove();
             data.Elements("Latest").Single().SetAttributeValue("version", version);
             data.Save(Path.Combine(folder, "StubData.xml"));
-            int port = new Uri(Settings.Default.SmartDLogger_MultiExtranetService_MultinInsideExtranetService).Port;
+            int port = new UpdateInfoService.UpdateInfoWebServiceSoapClient().Endpoint.Address.Uri.Port;
             return StubServer.Start(Path.Combine(folder, "StubData.xml"), folder, port, Path.Combine(folder, "MdmLog.txt"));
         }
 
@@ -99,9 +99,13 @@ namespace SmartDLogger.Tests
                         }
                         else if (form != null && form.Visible && !busy)
                         {
-                            busy = true;   // a step's own message boxes run this handler again
-                            if (step(form) || clock.Elapsed.TotalSeconds > 60) { form.Close(); }
-                            busy = false;
+                            // Outside the tick, so that the timer answers the step's own message boxes.
+                            busy = true;
+                            form.BeginInvoke((Action)(() =>
+                            {
+                                if (step(form) || clock.Elapsed.TotalSeconds > 60) { form.Close(); }
+                                busy = false;
+                            }));
                         }
                     };
                     timer.Start();
@@ -119,6 +123,8 @@ namespace SmartDLogger.Tests
             string updater = Path.Combine(dir, "PriraVikLiveUpdate.exe");
             string recorded = Path.Combine(dir, "updater.args");
             string url;
+            string[] args;
+            bool startedWhenMissing;
             var notices = new List<string>();
             File.Delete(files[0]);
             File.Move(updater, updater + ".keep");
@@ -132,6 +138,12 @@ namespace SmartDLogger.Tests
                 {
                     url = server.Url + "files/SmartDLogger.zip";
                     notices.AddRange(Run(new string[0], f => File.Exists(recorded) || !online || clock.Elapsed.TotalSeconds > 15));
+                    args = File.Exists(recorded) ? File.ReadAllLines(recorded) : new string[0];
+                    File.Delete(recorded);
+                    // No updater, and its download from Resources.UpdaterDownUrl fails: nothing is started, no crash.
+                    File.Delete(updater);
+                    notices.AddRange(Run(new string[0], f => true));
+                    startedWhenMissing = File.Exists(recorded);
                 }
                 using (Start("1.0.0.0"))
                 {
@@ -141,14 +153,16 @@ namespace SmartDLogger.Tests
             }
             finally
             {
+                File.Delete(recorded);
                 File.Delete(updater);
                 File.Move(updater + ".keep", updater);
             }
-            string[] args = File.Exists(recorded) ? File.ReadAllLines(recorded) : new string[0];
-            File.Delete(recorded);
             NoticeConfig config = StaticClassUtility.GetNoticeConfig();
 
-            Assert.Equal(online ? new[] { "SmartDLogger", url, "DLoggerAnalyzer", "FALSE" } : new string[0], args);
+            // The first argument is Application.ProductName: SmartDLogger, or the runner's product when it is the entry assembly.
+            string product = Assembly.GetEntryAssembly() == null ? "SmartDLogger" : Application.ProductName;
+            Assert.Equal(online ? new[] { product, url, "DLoggerAnalyzer", "FALSE" } : new string[0], args);
+            Assert.False(startedWhenMissing);
             Assert.Equal(online ? new[] { "Service portal maintenance" } : new string[0], notices);
             Assert.Equal(online ? new DateTime(2024, 3, 1, 9, 0, 0) : new DateTime(2013, 5, 1), config.noticeReadDate);
             Assert.Equal(online, config.isInvisibleNotice);
@@ -175,7 +189,7 @@ namespace SmartDLogger.Tests
                 f => Click(Find(Find(f, "viewConnection"), "pbInformation")),
             });
             List<string> shown;
-            using (TestSupport.StartServer())
+            using (Start("1.0.0.0"))
             {
                 shown = Run(new[] { "NO_UPDATE" }, f =>
                 {

@@ -1015,7 +1015,7 @@ namespace SmartDLogger.DUtility.CoreManager
 				// 서버에서 OBD CVN 이용 확인
 				UnitResult obdServiceRomRes = GetResultRomidByOBDService(romList, cvnStr);
 				exeEnd = DateTime.Now;
-				exeTime = exeStart - exeEnd;
+				exeTime = exeEnd - exeStart;
 				Console.WriteLine(String.Format("*** 서버로 OBD-II ROM ID 확인 : {0}", exeTime.ToString()));
 				// 정상 Romid 확인되었으면 통과하다, 아니면 이중통신 결과확인
 				if (!obdServiceRomRes.IsResult)
@@ -1026,7 +1026,7 @@ namespace SmartDLogger.DUtility.CoreManager
 					// the OBD read used.
 					ecuInfoList = GetECUInfoByKWP(m_eModuleType);
 					exeEnd = DateTime.Now;
-					exeTime = exeStart - exeEnd;
+					exeTime = exeEnd - exeStart;
 					Console.WriteLine(String.Format("*** KWP(7E0) ROM ID 확인 : {0}", exeTime.ToString()));
 					String[] kwpList = GetKwpRomByEndTrim(ecuInfoList);
 					UnitResult kwpConnResult = GetResultKWPConnectionByData(kwpList);
@@ -1039,14 +1039,14 @@ namespace SmartDLogger.DUtility.CoreManager
 					exeStart = DateTime.Now;
 					UnitResult serviceRomResult = GetResultRomidByKWPService(kwpList);
 					exeEnd = DateTime.Now;
-					exeTime = exeStart - exeEnd;
+					exeTime = exeEnd - exeStart;
 					Console.WriteLine(String.Format("*** KWP(7E0) ROM ID 서버 확인 : {0}", exeTime.ToString()));
 					if (!serviceRomResult.IsResult)
 					{
 						exeStart = DateTime.Now;
 						ecuInfoList = GetECUInfoByKWPDiesel(m_eModuleType);
 						exeEnd = DateTime.Now;
-						exeTime = exeStart - exeEnd;
+						exeTime = exeEnd - exeStart;
 						Console.WriteLine(String.Format("*** KWP(7E7) ROM ID 확인 : {0}", exeTime.ToString()));
 						kwpList = GetKwpRomByEndTrim(ecuInfoList);
 						kwpConnResult = GetResultKWPConnectionByData(kwpList);
@@ -1059,7 +1059,7 @@ namespace SmartDLogger.DUtility.CoreManager
 						exeStart = DateTime.Now;
 						serviceRomResult = GetResultRomidByKWPService(kwpList);
 						exeEnd = DateTime.Now;
-						exeTime = exeStart - exeEnd;
+						exeTime = exeEnd - exeStart;
 						Console.WriteLine(String.Format("*** KWP(7E7) ROM ID 서버 확인 : {0}", exeTime.ToString()));
 						if (!serviceRomResult.IsResult)
 						{

@@ -377,21 +377,20 @@ namespace SmartDLogger.DView.Operation
                 // FormMain.
                 FormMain _formMain = this.ParentForm as FormMain;
                 // Maker code "KM" maps to the Zentemex skin. Every other code, including null or
-                // empty, maps to Zalvirio. The theme is applied with _defaultLanguage, not the
-                // stored language.
+                // empty, maps to Zalvirio. The theme is applied with the stored language.
                 switch (maker)
                 {
                     case "KM":
                         this.WirteOptionIniFile("OptionInfo"
                                                 , OptionInfoType.SkinTheme
                                                 , Maker.Zentemex.ToString());
-                        _formMain.SetSkinTheme(Maker.Zentemex, _defaultLanguage);
+                        _formMain.SetSkinTheme(Maker.Zentemex, this.GetOptionLanguage());
                         break;
                     default:
                         this.WirteOptionIniFile("OptionInfo"
                                                 , OptionInfoType.SkinTheme
                                                 , Maker.Zalvirio.ToString());
-                        _formMain.SetSkinTheme(Maker.Zalvirio, _defaultLanguage);
+                        _formMain.SetSkinTheme(Maker.Zalvirio, this.GetOptionLanguage());
                         break;
                 }
             }
