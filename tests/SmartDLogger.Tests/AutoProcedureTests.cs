@@ -109,11 +109,8 @@ namespace SmartDLogger.Tests
                     }
                 };
                 timer.Start();
-                // As ManualProcedureTests: Mono's new controls put a fresh WinForms context over Program's MonoWebCallContext
-                // unless AutoInstall is off; then synchronous web calls on the UI thread can wait out their timeout again.
+                // Program.Main turns Mono's WinForms context AutoInstall off and installs its own context: both restored after.
                 SynchronizationContext context = SynchronizationContext.Current;
-                WindowsFormsSynchronizationContext.AutoInstall = false;
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 try
                 {
                     Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", device);

@@ -10,6 +10,7 @@ using System.Xml.Linq;
 using SmartDLogger.DForm;
 using SmartDLogger.DUtility.CommonManager;
 using SmartDLogger.DUtility.CoreManager;
+using SmartDLogger.Properties;
 using Stubs;
 using Xunit;
 
@@ -52,8 +53,7 @@ namespace SmartDLogger.Tests
             typeof(Control).GetMethod("OnClick", Private).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        // The stand-in server whose only update offered is SmartDLogger at this version, on the port of the program's
-        // endpoints (read from the client endpoint: in an xunit AppDomain, Mono gives Settings their defaults).
+        // The stand-in server whose only update offered is SmartDLogger at this version.
         static StubServer Start(string version)
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -62,58 +62,51 @@ namespace SmartDLogger.Tests
             data.Elements("Latest").Where(e => (string)e.Attribute("module") != "SmartDLogger").Remove();
             data.Elements("Latest").Single().SetAttributeValue("version", version);
             data.Save(Path.Combine(folder, "StubData.xml"));
-            int port = new UpdateInfoService.UpdateInfoWebServiceSoapClient().Endpoint.Address.Uri.Port;
+            int port = new Uri(Settings.Default.SmartDLogger_MultiExtranetService_MultinInsideExtranetService).Port;
             return StubServer.Start(Path.Combine(folder, "StubData.xml"), folder, port, Path.Combine(folder, "MdmLog.txt"));
         }
 
         // Runs Program.Main; step is called on the UI thread every 300 ms once FormMain is shown, and the form closes
         // when it returns true. A notice's title is recorded and answered "do not show again", OK; a message box's text is
         // recorded and answered OK.
-        // Mono's WCF calls on a thread holding the WinForms SynchronizationContext now and then wait out their
-        // timeout (a platform fault), so none is installed.
         static List<string> Run(string[] args, Func<FormMain, bool> step)
         {
             var shown = new List<string>();
             bool busy = false;
             var clock = Stopwatch.StartNew();
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            try
+            using (var timer = new Timer { Interval = 300 })
             {
-                using (var timer = new Timer { Interval = 300 })
+                timer.Tick += (s, e) =>
                 {
-                    timer.Tick += (s, e) =>
+                    FormNotice notice = Application.OpenForms.OfType<FormNotice>().FirstOrDefault();
+                    FormMessage message = Application.OpenForms.OfType<FormMessage>().FirstOrDefault();
+                    FormMain form = Application.OpenForms.OfType<FormMain>().FirstOrDefault();
+                    if (message != null)
                     {
-                        FormNotice notice = Application.OpenForms.OfType<FormNotice>().FirstOrDefault();
-                        FormMessage message = Application.OpenForms.OfType<FormMessage>().FirstOrDefault();
-                        FormMain form = Application.OpenForms.OfType<FormMain>().FirstOrDefault();
-                        if (message != null)
+                        shown.Add(Find(message, "textBoxMessage").Text);
+                        message.DialogResult = DialogResult.OK;
+                    }
+                    else if (notice != null)
+                    {
+                        shown.Add(Find(notice, "labelTitle").Text);
+                        ((CheckBox)Find(notice, "checkBoxShowVisible")).Checked = true;
+                        Click(Find(notice, "pbOk"));
+                    }
+                    else if (form != null && form.Visible && !busy)
+                    {
+                        // Outside the tick, so that the timer answers the step's own message boxes.
+                        busy = true;
+                        form.BeginInvoke((Action)(() =>
                         {
-                            shown.Add(Find(message, "textBoxMessage").Text);
-                            message.DialogResult = DialogResult.OK;
-                        }
-                        else if (notice != null)
-                        {
-                            shown.Add(Find(notice, "labelTitle").Text);
-                            ((CheckBox)Find(notice, "checkBoxShowVisible")).Checked = true;
-                            Click(Find(notice, "pbOk"));
-                        }
-                        else if (form != null && form.Visible && !busy)
-                        {
-                            // Outside the tick, so that the timer answers the step's own message boxes.
-                            busy = true;
-                            form.BeginInvoke((Action)(() =>
-                            {
-                                if (step(form) || clock.Elapsed.TotalSeconds > 60) { form.Close(); }
-                                busy = false;
-                            }));
-                        }
-                    };
-                    timer.Start();
-                    typeof(FormMain).Assembly.GetType("SmartDLogger.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
-                        .Invoke(null, new object[] { args });
-                }
+                            if (step(form) || clock.Elapsed.TotalSeconds > 60) { form.Close(); }
+                            busy = false;
+                        }));
+                    }
+                };
+                timer.Start();
+                typeof(FormMain).Assembly.GetType("SmartDLogger.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { args });
             }
-            finally { WindowsFormsSynchronizationContext.AutoInstall = true; }
             return shown;
         }
 
@@ -159,9 +152,8 @@ namespace SmartDLogger.Tests
             }
             NoticeConfig config = StaticClassUtility.GetNoticeConfig();
 
-            // The first argument is Application.ProductName: SmartDLogger, or the runner's product when it is the entry assembly.
-            string product = Assembly.GetEntryAssembly() == null ? "SmartDLogger" : Application.ProductName;
-            Assert.Equal(online ? new[] { product, url, "DLoggerAnalyzer", "FALSE" } : new string[0], args);
+            // The first argument is Application.ProductName: SmartDLogger in the program, the runner's product here.
+            Assert.Equal(online ? new[] { Application.ProductName, url, "DLoggerAnalyzer", "FALSE" } : new string[0], args);
             Assert.False(startedWhenMissing);
             Assert.Equal(online ? new[] { "Service portal maintenance" } : new string[0], notices);
             Assert.Equal(online ? new DateTime(2024, 3, 1, 9, 0, 0) : new DateTime(2013, 5, 1), config.noticeReadDate);
@@ -189,7 +181,7 @@ namespace SmartDLogger.Tests
                 f => Click(Find(Find(f, "viewConnection"), "pbInformation")),
             });
             List<string> shown;
-            using (Start("1.0.0.0"))
+            using (TestSupport.StartServer())
             {
                 shown = Run(new[] { "NO_UPDATE" }, f =>
                 {
