@@ -4,6 +4,7 @@ set -e
 cd "$(dirname "$0")"
 [ -f out/SmartDLogger/SmartDLogger.exe ] || dotnet build SmartDLogger.sln -nologo -v q
 [ -f out/SmartDLogger/VirtualDevice.ini ] || cp stubs/native/VirtualDevice.ini out/SmartDLogger/
+mkdir -p out/SmartDLogger/SDCard   # the virtual device's SD card (VirtualDevice.ini)
 mono out/StubServer/StubServer.exe &
 server=$!
 trap 'kill $server' EXIT
