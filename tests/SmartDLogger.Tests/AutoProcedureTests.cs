@@ -1,42 +1,23 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using SmartDLogger.DForm;
 using SmartDLogger.DUtility.CoreManager;
 using SmartDLogger.Properties;
 using Stubs;
 using Xunit;
+using static SmartDLogger.Tests.TestSupport;
 
 namespace SmartDLogger.Tests
 {
-    // The auto procedure from sign-in to Finish on the stand-ins, driven from a timer as LoginTests does; the device is
+    // The auto procedure from sign-in to Finish on the stand-ins, driven by TestSupport.Run; the device is
     // registered in SetupInfo.ini as the Setup view writes it, the car is a device file the test writes.
     [Collection("UI")]
     public class AutoProcedureTests
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly string[] Views = { "viewCondition", "viewVINSearch", "viewSystem", "viewEvent", "view2CHConnection", "viewTrigger", "viewFinish" };
-
-        static object Get(object owner, string name)
-        {
-            FieldInfo field = owner.GetType().GetField(name, Private);
-            return field != null ? field.GetValue(owner) : ((Control)owner).Controls.Find(name, true)[0];
-        }
-
-        static Control Find(object owner, params string[] path)
-        {
-            return (Control)path.Aggregate(owner, Get);
-        }
-
-        static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", Private).Invoke(control, new object[] { EventArgs.Empty });
-        }
 
         // A Compact VCI on COM3 whose SD card is a folder; the car answers OBD with calid, or KWP at 07E0 (and 07E7) with kwp.
         static void WriteDevice(string file, string calid, params string[] kwp)
@@ -54,83 +35,37 @@ namespace SmartDLogger.Tests
             string device = Path.Combine(folder, "VirtualDevice.ini"), sdCard = Path.Combine(folder, "SDCard");
             Directory.CreateDirectory(sdCard);
             WriteDevice(device, "CALG4FC01");
-            string[] files = { Path.Combine(Application.StartupPath, "OptionInfo.ini"), Path.Combine(Application.StartupPath, "SetupInfo.ini") };
-            string[] saved = files.Select(f => File.Exists(f) ? File.ReadAllText(f) : null).ToArray();
             var messages = new List<string>();
-            var states = new List<string>();
             string[] onCard = null;
-            var steps = new Queue<Action<FormMain>>(new Action<FormMain>[] {
-                f => { Find(f, "viewLogin", "tbAccount").Text = "tester"; Find(f, "viewLogin", "tbPassword").Text = "test1234"; Click(Find(f, "viewLogin", "pbLogin")); },
-                f => { ((ListBox)Find(f, "viewCondition", "lbSetupInfoList")).SelectedIndex = 0; Click(Find(f, "viewCondition", "pbNext")); },
-                f => { Find(f, "viewVINSearch", "textBoxVIN").Text = "KMHCT41DAEU12345"; Find(f, "viewVINSearch", "textBoxMileage").Text = "12345"; Click(Find(f, "viewVINSearch", "pbSearch")); },
-                f => { Find(f, "viewVINSearch", "textBoxVIN").Text = "KMHCT41DAEU123456"; Click(Find(f, "viewVINSearch", "pbSearch")); },
-                f => { ((ListBox)Find(f, "viewSystem", "listBoxSymptom")).SelectedIndex = 1; Click(Find(f, "viewSystem", "pbNext")); },
-                f => Click(Find(f, "view2CHConnection", "pbNext")),
-                f => { onCard = Directory.GetFiles(sdCard).Select(Path.GetFileName).ToArray(); Click(Find(f, "viewTrigger", "pbNext")); },
-                f => { Click(Find(f, "viewFinish", "pbButtonInitialization")); WriteDevice(device, "", "X9ZZK99", "X9ZZK98");
-                       ((ListBox)Find(f, "viewCondition", "lbSetupInfoList")).SelectedIndex = 0; Click(Find(f, "viewCondition", "pbNext")); },
-                f => { WriteDevice(device, "", "G4KJK07"); Click(Find(f, "viewCondition", "pbNext")); },
-                f => f.Close(),
-            });
-            bool busy = false;
-            var clock = Stopwatch.StartNew();
             string mdmLog;
-
-            using (StubServer server = TestSupport.StartServer())
-            using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
+            List<string> states;
+            try
             {
-                mdmLog = (string)typeof(StubServer).GetField("logFile", Private).GetValue(server);
-                timer.Tick += (s, e) =>
+                Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", device);
+                using (StubServer server = StartServer())
                 {
-                    FormMessage message = Application.OpenForms.OfType<FormMessage>().FirstOrDefault();
-                    FormMain form = Application.OpenForms.OfType<FormMain>().FirstOrDefault();
-                    if (message != null)
-                    {
-                        messages.Add(Find(message, "textBoxMessage").Text);
-                        message.DialogResult = DialogResult.Cancel;
-                    }
-                    else if (clock.Elapsed.TotalSeconds > 150)
-                    {
-                        form?.Close();
-                    }
-                    else if (form != null && form.Visible && !busy && steps.Count > 0)
-                    {
-                        busy = true;
-                        Action<FormMain> step = steps.Dequeue();
-                        form.BeginInvoke((Action)(() =>
-                        {
-                            step(form);
-                            if (!form.IsDisposed)
-                            {
-                                states.Add(string.Join(",", Views.Where(v => Find(form, v).Visible)) + ":" + Get(Find(form, "viewProgress"), "m_iCurrentStep"));
-                            }
-                            busy = false;
-                        }));
-                    }
-                };
-                timer.Start();
-                // Program.Main turns Mono's WinForms context AutoInstall off and installs its own context: both restored after.
-                SynchronizationContext context = SynchronizationContext.Current;
-                try
-                {
-                    Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", device);
-                    File.Delete(files[0]);   // the default options: the Auto procedure
-                    File.WriteAllText(files[1], "[REGISTRATION]\nCOUNT=1\n[ITEM0]\nDEVICENAME=SC12345678901234Xc3\nMODULETYPE=CompactVCI\n"
-                        + "SERIALNO=SC12345678901234X\nPORTNAME=COM3\nPORTNUMBER=3\n");
-                    typeof(FormMain).Assembly.GetType("SmartDLogger.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
-                        .Invoke(null, new object[] { new[] { "NO_UPDATE" } });
+                    mdmLog = (string)typeof(StubServer).GetField("logFile", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);
+                    states = Run(new[] { "NO_UPDATE" }, f => string.Join(",", Views.Where(v => Find(f, v).Visible)) + ":" + Get(Find(f, "viewProgress"), "m_iCurrentStep"),
+                        m => DialogResult.Cancel, messages, new Dictionary<string, string> {
+                            ["OptionInfo.ini"] = null,   // the default options: the Auto procedure
+                            ["SetupInfo.ini"] = "[REGISTRATION]\nCOUNT=1\n[ITEM0]\nDEVICENAME=SC12345678901234Xc3\nMODULETYPE=CompactVCI\n"
+                                + "SERIALNO=SC12345678901234X\nPORTNAME=COM3\nPORTNUMBER=3\n" },
+                        f => SignIn(f),
+                        f => { ((ListBox)Find(f, "viewCondition", "lbSetupInfoList")).SelectedIndex = 0; Click(Find(f, "viewCondition", "pbNext")); },
+                        f => { Find(f, "viewVINSearch", "textBoxVIN").Text = "KMHCT41DAEU12345"; Find(f, "viewVINSearch", "textBoxMileage").Text = "12345"; Click(Find(f, "viewVINSearch", "pbSearch")); },
+                        f => { Find(f, "viewVINSearch", "textBoxVIN").Text = "KMHCT41DAEU123456"; Click(Find(f, "viewVINSearch", "pbSearch")); },
+                        f => { ((ListBox)Find(f, "viewSystem", "listBoxSymptom")).SelectedIndex = 1; Click(Find(f, "viewSystem", "pbNext")); },
+                        f => Click(Find(f, "view2CHConnection", "pbNext")),
+                        f => { onCard = Directory.GetFiles(sdCard).Select(Path.GetFileName).ToArray(); Click(Find(f, "viewTrigger", "pbNext")); },
+                        f => { Click(Find(f, "viewFinish", "pbButtonInitialization")); WriteDevice(device, "", "X9ZZK99", "X9ZZK98");
+                               ((ListBox)Find(f, "viewCondition", "lbSetupInfoList")).SelectedIndex = 0; Click(Find(f, "viewCondition", "pbNext")); },
+                        f => { WriteDevice(device, "", "G4KJK07"); Click(Find(f, "viewCondition", "pbNext")); });
                 }
-                finally
-                {
-                    WindowsFormsSynchronizationContext.AutoInstall = true;
-                    SynchronizationContext.SetSynchronizationContext(context);
-                    Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", null);
-                    for (int i = 0; i < files.Length; i++)
-                    {
-                        if (saved[i] == null) { File.Delete(files[i]); } else { File.WriteAllText(files[i], saved[i]); }
-                    }
-                    Array.ForEach(Directory.GetFiles(Path.Combine(Application.StartupPath, "Log"), "ECUInfo*Temp.log"), File.Delete);
-                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", null);
+                Array.ForEach(Directory.GetFiles(Path.Combine(Application.StartupPath, "Log"), "ECUInfo*Temp.log"), File.Delete);
             }
             string[] log = File.ReadAllLines(mdmLog);
             Directory.Delete(folder, true);

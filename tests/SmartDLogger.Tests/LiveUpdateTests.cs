@@ -5,14 +5,15 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using SmartDLogger.DForm;
 using SmartDLogger.DUtility.CommonManager;
 using SmartDLogger.DUtility.CoreManager;
 using SmartDLogger.Properties;
 using Stubs;
 using Xunit;
+using static SmartDLogger.Tests.TestSupport;
 
 namespace SmartDLogger.Tests
 {
@@ -21,7 +22,7 @@ namespace SmartDLogger.Tests
     [Collection("UI")]
     public class LiveUpdateTests : IDisposable
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        static readonly Dictionary<string, string> None = new Dictionary<string, string>();
         readonly string dir = Application.StartupPath;
         readonly string[] files;
         readonly string[] saved;
@@ -43,16 +44,6 @@ namespace SmartDLogger.Tests
             }
         }
 
-        static Control Find(Control owner, string name)
-        {
-            return (Control)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", Private).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         // The stand-in server whose only update offered is SmartDLogger at this version.
         static StubServer Start(string version)
         {
@@ -64,50 +55,6 @@ namespace SmartDLogger.Tests
             data.Save(Path.Combine(folder, "StubData.xml"));
             int port = new Uri(Settings.Default.SmartDLogger_MultiExtranetService_MultinInsideExtranetService).Port;
             return StubServer.Start(Path.Combine(folder, "StubData.xml"), folder, port, Path.Combine(folder, "MdmLog.txt"));
-        }
-
-        // Runs Program.Main; step is called on the UI thread every 300 ms once FormMain is shown, and the form closes
-        // when it returns true. A notice's title is recorded and answered "do not show again", OK; a message box's text is
-        // recorded and answered OK.
-        static List<string> Run(string[] args, Func<FormMain, bool> step)
-        {
-            var shown = new List<string>();
-            bool busy = false;
-            var clock = Stopwatch.StartNew();
-            using (var timer = new Timer { Interval = 300 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    FormNotice notice = Application.OpenForms.OfType<FormNotice>().FirstOrDefault();
-                    FormMessage message = Application.OpenForms.OfType<FormMessage>().FirstOrDefault();
-                    FormMain form = Application.OpenForms.OfType<FormMain>().FirstOrDefault();
-                    if (message != null)
-                    {
-                        shown.Add(Find(message, "textBoxMessage").Text);
-                        message.DialogResult = DialogResult.OK;
-                    }
-                    else if (notice != null)
-                    {
-                        shown.Add(Find(notice, "labelTitle").Text);
-                        ((CheckBox)Find(notice, "checkBoxShowVisible")).Checked = true;
-                        Click(Find(notice, "pbOk"));
-                    }
-                    else if (form != null && form.Visible && !busy)
-                    {
-                        // Outside the tick, so that the timer answers the step's own message boxes.
-                        busy = true;
-                        form.BeginInvoke((Action)(() =>
-                        {
-                            if (step(form) || clock.Elapsed.TotalSeconds > 60) { form.Close(); }
-                            busy = false;
-                        }));
-                    }
-                };
-                timer.Start();
-                typeof(FormMain).Assembly.GetType("SmartDLogger.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
-                    .Invoke(null, new object[] { args });
-            }
-            return shown;
         }
 
         [Fact]
@@ -130,18 +77,21 @@ namespace SmartDLogger.Tests
                 using (StubServer server = Start("9.0.0.0"))
                 {
                     url = server.Url + "files/SmartDLogger.zip";
-                    notices.AddRange(Run(new string[0], f => File.Exists(recorded) || !online || clock.Elapsed.TotalSeconds > 15));
+                    Run(new string[0], null, m => DialogResult.OK, notices, None, f =>
+                    {
+                        while (online && !File.Exists(recorded) && clock.Elapsed.TotalSeconds <= 15) { Application.DoEvents(); Thread.Sleep(100); }
+                    });
                     args = File.Exists(recorded) ? File.ReadAllLines(recorded) : new string[0];
                     File.Delete(recorded);
                     // No updater, and its download from Resources.UpdaterDownUrl fails: nothing is started, no crash.
                     File.Delete(updater);
-                    notices.AddRange(Run(new string[0], f => true));
+                    Run(new string[0], null, m => DialogResult.OK, notices, None);
                     startedWhenMissing = File.Exists(recorded);
                 }
                 using (Start("1.0.0.0"))
                 {
-                    notices.AddRange(Run(new string[0], f => true));   // none newer: the notice, hidden on OK
-                    notices.AddRange(Run(new string[0], f => true));   // already read and hidden: no notice
+                    Run(new string[0], null, m => DialogResult.OK, notices, None);   // none newer: the notice, hidden on OK
+                    Run(new string[0], null, m => DialogResult.OK, notices, None);   // already read and hidden: no notice
                 }
             }
             finally
@@ -163,33 +113,20 @@ namespace SmartDLogger.Tests
         [Fact]
         public void StatusStripFollowsInternetAndOpensInformationOnceSignedIn()
         {
-            var states = new List<string>();
-            var steps = new Queue<Action<FormMain>>(new Action<FormMain>[] {
-                f =>
-                {
-                    StaticClassUtility.m_bIsActiveInternet = !online;
-                    Control connection = Find(f, "viewConnection");
-                    connection.GetType().GetMethod("timerInternet_Tick", Private).Invoke(connection, new object[] { null, EventArgs.Empty });
-                },
-                f =>
-                {
-                    Control login = Find(f, "viewLogin");
-                    Find(login, "tbAccount").Text = "tester";
-                    Find(login, "tbPassword").Text = "test1234";
-                    Click(Find(login, "pbLogin"));
-                },
-                f => Click(Find(Find(f, "viewConnection"), "pbInformation")),
-            });
-            List<string> shown;
-            using (TestSupport.StartServer())
+            var shown = new List<string>();
+            List<string> states;
+            using (StartServer())
             {
-                shown = Run(new[] { "NO_UPDATE" }, f =>
-                {
-                    steps.Dequeue()(f);
-                    states.Add(string.Join(",", StaticClassUtility.m_bIsActiveInternet == online,
-                        Find(Find(f, "viewConnection"), "pbInformation").Enabled, Find(f, "viewInformation").Visible));
-                    return steps.Count == 0;
-                });
+                states = Run(new[] { "NO_UPDATE" }, f => string.Join(",", StaticClassUtility.m_bIsActiveInternet == online, Find(f, "viewConnection", "pbInformation").Enabled,
+                        Find(f, "viewInformation").Visible), m => DialogResult.OK, shown, None,
+                    f =>
+                    {
+                        StaticClassUtility.m_bIsActiveInternet = !online;
+                        Control connection = Find(f, "viewConnection");
+                        connection.GetType().GetMethod("timerInternet_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(connection, new object[] { null, EventArgs.Empty });
+                    },
+                    f => SignIn(f),
+                    f => Click(Find(f, "viewConnection", "pbInformation")));
             }
 
             Assert.Empty(shown);

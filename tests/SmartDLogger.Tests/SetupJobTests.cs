@@ -1,51 +1,25 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using SmartDLogger.DForm;
 using SmartDLogger.Properties;
 using Xunit;
+using static SmartDLogger.Tests.TestSupport;
 
 namespace SmartDLogger.Tests
 {
     // Options, device registration and firmware update from the menu, with FormMain started as Program starts it
-    // and driven from a timer as LoginTests does; each message box is recorded (first line) and answered.
+    // and driven by TestSupport.Run; each message box is recorded (first line) and answered.
     [Collection("UI")]
     public class SetupJobTests
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly string Root = Application.StartupPath;
-
-        static object Get(object owner, string name)
-        {
-            FieldInfo field = owner.GetType().GetField(name, Private);
-            return field != null ? field.GetValue(owner) : ((Control)owner).Controls.Find(name, true)[0];
-        }
-
-        static Control Find(object owner, params string[] path)
-        {
-            return (Control)path.Aggregate(owner, Get);
-        }
-
-        static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", Private).Invoke(control, new object[] { EventArgs.Empty });
-        }
 
         static void Menu(FormMain form, string button)
         {
             ((Button)Find(form, "viewMenu", button)).PerformClick();
-        }
-
-        static void SignIn(FormMain f)
-        {
-            Find(f, "viewLogin", "tbAccount").Text = "tester";
-            Find(f, "viewLogin", "tbPassword").Text = "test1234";
-            Click(Find(f, "viewLogin", "pbLogin"));
         }
 
         static string Device(string text)
@@ -60,76 +34,27 @@ namespace SmartDLogger.Tests
             return DUtility.CoreManager.StaticClassUtility.IniFileRW(Path.Combine(Root, file), section, key, "", 1);
         }
 
-        // Runs the program through the steps; after each step state(form) is recorded. Files named in keep are restored.
-        static List<string> Run(Func<FormMain, string> state, Func<string, DialogResult> answer, List<string> messages, string[] keep, params Action<FormMain>[] list)
-        {
-            var saved = keep.ToDictionary(k => k, k => File.Exists(Path.Combine(Root, k)) ? File.ReadAllBytes(Path.Combine(Root, k)) : null);
-            foreach (string k in keep) { File.Delete(Path.Combine(Root, k)); }
-            var states = new List<string>();
-            var steps = new Queue<Action<FormMain>>(list);
-            bool busy = false;
-            var clock = Stopwatch.StartNew();
-            using (TestSupport.StartServer())
-            using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    FormMessage message = Application.OpenForms.OfType<FormMessage>().FirstOrDefault();
-                    FormMain form = Application.OpenForms.OfType<FormMain>().FirstOrDefault();
-                    if (message != null)
-                    {
-                        messages.Add(Find(message, "textBoxMessage").Text.Split('\r', '\n')[0]);
-                        message.DialogResult = answer(messages.Last());
-                    }
-                    else if (clock.Elapsed.TotalSeconds > 120) { form?.Close(); }
-                    else if (form != null && form.Visible && !busy)
-                    {
-                        busy = true;
-                        Action<FormMain> step = steps.Count > 0 ? steps.Dequeue() : (f => f.Close());
-                        form.BeginInvoke((Action)(() =>
-                        {
-                            step(form);
-                            if (!form.IsDisposed) { states.Add(state(form)); }
-                            busy = false;
-                        }));
-                    }
-                };
-                timer.Start();
-                SynchronizationContext context = SynchronizationContext.Current;   // Program leaves its own behind
-                try
-                {
-                    typeof(FormMain).Assembly.GetType("SmartDLogger.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
-                        .Invoke(null, new object[] { new[] { "NO_UPDATE" } });
-                }
-                finally
-                {
-                    SynchronizationContext.SetSynchronizationContext(context);
-                    foreach (var k in saved)
-                    {
-                        if (k.Value == null) { File.Delete(Path.Combine(Root, k.Key)); } else { File.WriteAllBytes(Path.Combine(Root, k.Key), k.Value); }
-                    }
-                }
-            }
-            return states;
-        }
-
         [Fact]
         public void OptionsAreWrittenTheViewsFollowAndResetRestoresTheDefaults()
         {
             var messages = new List<string>();
-            List<string> states = Run(
-                f => string.Join(",", Ini("OptionInfo.ini", "OptionInfo", "SetupType"), Ini("OptionInfo.ini", "OptionInfo", "MileageUnit"),
-                    Ini("OptionInfo.ini", "OptionInfo", "Language"), Ini("OptionInfo.ini", "OptionInfo", "SkinTheme"), DUtility.CoreManager.StaticClassUtility.m_Language,
-                    Find(f, "viewCondition").Visible ? "Condition" : Find(f, "viewManual").Visible ? "Manual" : "-",
-                    Find(f, "viewVINSearch", "laUnit").Text, Find(f, "viewSetup", "laMainTitle").Text, Settings.Default.VIEW_SETUP_MESSAGE_COMPortValidationWrong),
-                m => messages.Count == 1 ? DialogResult.Cancel : DialogResult.OK,
-                messages, new[] { "OptionInfo.ini" },
-                f => { Menu(f, "btUserOption"); ((ComboBox)Find(f, "viewOption", "cbLanguage")).SelectedIndex = 2; },
-                SignIn,
-                f => { Menu(f, "btUserOption"); Click(Find(f, "viewOption", "rbManualSetup")); Click(Find(f, "viewOption", "rbMile"));
-                       ((ComboBox)Find(f, "viewOption", "cbSkinTheme")).SelectedIndex = 0; },
-                f => Click(Find(f, "viewOption", "btnInitialization")),
-                f => Click(Find(f, "viewOption", "btnInitialization")));
+            List<string> states;
+            using (StartServer())
+            {
+                states = Run(new[] { "NO_UPDATE" },
+                    f => string.Join(",", Ini("OptionInfo.ini", "OptionInfo", "SetupType"), Ini("OptionInfo.ini", "OptionInfo", "MileageUnit"),
+                        Ini("OptionInfo.ini", "OptionInfo", "Language"), Ini("OptionInfo.ini", "OptionInfo", "SkinTheme"), DUtility.CoreManager.StaticClassUtility.m_Language,
+                        Find(f, "viewCondition").Visible ? "Condition" : Find(f, "viewManual").Visible ? "Manual" : "-",
+                        Find(f, "viewVINSearch", "laUnit").Text, Find(f, "viewSetup", "laMainTitle").Text, Settings.Default.VIEW_SETUP_MESSAGE_COMPortValidationWrong),
+                    m => messages.Count == 1 ? DialogResult.Cancel : DialogResult.OK,
+                    messages, new Dictionary<string, string> { ["OptionInfo.ini"] = null },
+                    f => { Menu(f, "btUserOption"); ((ComboBox)Find(f, "viewOption", "cbLanguage")).SelectedIndex = 2; },
+                    f => SignIn(f),
+                    f => { Menu(f, "btUserOption"); Click(Find(f, "viewOption", "rbManualSetup")); Click(Find(f, "viewOption", "rbMile"));
+                           ((ComboBox)Find(f, "viewOption", "cbSkinTheme")).SelectedIndex = 0; },
+                    f => Click(Find(f, "viewOption", "btnInitialization")),
+                    f => Click(Find(f, "viewOption", "btnInitialization")));
+            }
 
             Assert.Equal(new[] {
                 "Auto,km,한국어,,한국어,-,km,장치 셋업,입력 값이 잘못되었습니다.",                // before sign-in: views and messages follow the language
@@ -150,20 +75,23 @@ namespace SmartDLogger.Tests
             List<string> states;
             try
             {
-                states = Run(
-                    f => string.Join(",", Find(f, "viewSetup", "tbSerialNo").Text, Find(f, "viewSetup", "tbDeviceName").Text, Ini("SetupInfo.ini", "Registration", "Count"),
-                        Ini("SetupInfo.ini", "Item0", "ModuleType"), Ini("SetupInfo.ini", "Item0", "PortNumber"), Ini("SetupInfo.ini", "Item1", "ModuleType"),
-                        string.Join("|", ((ListBox)Find(f, "viewSetup", "lbSetupList")).Items.Cast<object>()),
-                        string.Join("|", ((ListBox)Find(f, "viewCondition", "lbSetupInfoList")).Items.Cast<object>())),
-                    m => DialogResult.OK, messages, new[] { "SetupInfo.ini" },
-                    f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", vci); Menu(f, "btSetup"); search(f, "PORT3"); },
-                    f => search(f, ""),
-                    f => search(f, "COM5"),
-                    f => search(f, "COM3"),
-                    f => Click(Find(f, "viewSetup", "pbButtonRegister")),
-                    f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", trigger); search(f, "com4");
-                           Find(f, "viewSetup", "tbDeviceName").Text = "Trigger A"; Click(Find(f, "viewSetup", "pbButtonRegister")); },
-                    f => { ((ListBox)Find(f, "viewSetup", "lbSetupList")).SelectedIndex = 0; Click(Find(f, "viewSetup", "pbButtonDelete")); });
+                using (StartServer())
+                {
+                    states = Run(new[] { "NO_UPDATE" },
+                        f => string.Join(",", Find(f, "viewSetup", "tbSerialNo").Text, Find(f, "viewSetup", "tbDeviceName").Text, Ini("SetupInfo.ini", "Registration", "Count"),
+                            Ini("SetupInfo.ini", "Item0", "ModuleType"), Ini("SetupInfo.ini", "Item0", "PortNumber"), Ini("SetupInfo.ini", "Item1", "ModuleType"),
+                            string.Join("|", ((ListBox)Find(f, "viewSetup", "lbSetupList")).Items.Cast<object>()),
+                            string.Join("|", ((ListBox)Find(f, "viewCondition", "lbSetupInfoList")).Items.Cast<object>())),
+                        m => DialogResult.OK, messages, new Dictionary<string, string> { ["SetupInfo.ini"] = null },
+                        f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", vci); Menu(f, "btSetup"); search(f, "PORT3"); },
+                        f => search(f, ""),
+                        f => search(f, "COM5"),
+                        f => search(f, "COM3"),
+                        f => Click(Find(f, "viewSetup", "pbButtonRegister")),
+                        f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", trigger); search(f, "com4");
+                               Find(f, "viewSetup", "tbDeviceName").Text = "Trigger A"; Click(Find(f, "viewSetup", "pbButtonRegister")); },
+                        f => { ((ListBox)Find(f, "viewSetup", "lbSetupList")).SelectedIndex = 0; Click(Find(f, "viewSetup", "pbButtonDelete")); });
+                }
             }
             finally
             {
@@ -194,16 +122,19 @@ namespace SmartDLogger.Tests
             List<string> states;
             try
             {
-                states = Run(
-                    f => string.Join(",", Find(f, "viewFWUpdate", "laCompactVCICurrentVersionValue").Text, Find(f, "viewFWUpdate", "laTriggerCurrentVersionValue").Text,
-                        Ini(vci, "Device", "Main"), Ini(trigger, "Device", "Main")),
-                    m => m == Settings.Default.VIEW_FWUPDATE_MESSAGE_NoneFile ? DialogResult.Cancel : DialogResult.OK, messages, new[] { "SetupInfo.ini" },
-                    f => { File.WriteAllText(Path.Combine(Root, "SetupInfo.ini"), "[REGISTRATION]\nCOUNT=2\n[ITEM0]\nDEVICENAME=V\nMODULETYPE=CompactVCI\nPORTNAME=COM3\nPORTNUMBER=3\n"
-                           + "[ITEM1]\nDEVICENAME=T\nMODULETYPE=Trigger\nPORTNAME=COM4\nPORTNUMBER=4\n"); SignIn(f); },
-                    f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", vci); Menu(f, "btFWUpdate"); Click(Find(f, "viewFWUpdate", "pbButtonCompactVCIUpdate")); },
-                    f => Click(Find(f, "viewFWUpdate", "pbButtonCompactVCIUpdate")),
-                    f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", trigger); File.Move(firmware, firmware + ".bak"); Click(Find(f, "viewFWUpdate", "pbButtonTriggerUpdate")); },
-                    f => { File.Move(firmware + ".bak", firmware); Click(Find(f, "viewFWUpdate", "pbButtonTriggerUpdate")); });
+                using (StartServer())
+                {
+                    states = Run(new[] { "NO_UPDATE" },
+                        f => string.Join(",", Find(f, "viewFWUpdate", "laCompactVCICurrentVersionValue").Text, Find(f, "viewFWUpdate", "laTriggerCurrentVersionValue").Text,
+                            Ini(vci, "Device", "Main"), Ini(trigger, "Device", "Main")),
+                        m => m == Settings.Default.VIEW_FWUPDATE_MESSAGE_NoneFile ? DialogResult.Cancel : DialogResult.OK, messages, new Dictionary<string, string> { ["SetupInfo.ini"] = null },
+                        f => { File.WriteAllText(Path.Combine(Root, "SetupInfo.ini"), "[REGISTRATION]\nCOUNT=2\n[ITEM0]\nDEVICENAME=V\nMODULETYPE=CompactVCI\nPORTNAME=COM3\nPORTNUMBER=3\n"
+                               + "[ITEM1]\nDEVICENAME=T\nMODULETYPE=Trigger\nPORTNAME=COM4\nPORTNUMBER=4\n"); SignIn(f); },
+                        f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", vci); Menu(f, "btFWUpdate"); Click(Find(f, "viewFWUpdate", "pbButtonCompactVCIUpdate")); },
+                        f => Click(Find(f, "viewFWUpdate", "pbButtonCompactVCIUpdate")),
+                        f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", trigger); File.Move(firmware, firmware + ".bak"); Click(Find(f, "viewFWUpdate", "pbButtonTriggerUpdate")); },
+                        f => { File.Move(firmware + ".bak", firmware); Click(Find(f, "viewFWUpdate", "pbButtonTriggerUpdate")); });
+                }
             }
             finally
             {
