@@ -4,7 +4,7 @@ namespace SmartDLogger.DUtility.CommonManager
     /// The zero members of Maker, Language and MileageUnit are the program defaults (ViewOption).
     /// Names written with ToString() are stored in the INI files, so keep the spellings.
     /// </summary>
-    public enum Maker { Zalvirio = 0, Zentemex, Hyundai, Kia }
+    public enum Maker { Zalvirio = 0, Zentemex }
 
     public enum Language { English = 0, 中國語, 한국어 }
 
@@ -16,7 +16,7 @@ namespace SmartDLogger.DUtility.CommonManager
 
     public enum DialogButton { None = 0, Ok, OkCancel, RetryCancel }
 
-    public enum ModuleType { None = 0, CompactVCI, Trigger, Manual, Auto, BattertyLogger }
+    public enum ModuleType { None = 0, CompactVCI, Trigger, Manual }
 
     public enum ExceptionProcessType { None = 0, ManualOnly, FirmwareUpdate, TwoChannelConnection }
 
