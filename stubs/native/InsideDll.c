@@ -1,4 +1,4 @@
-/* Stand-in for InsideDll.dll, the firmware flasher (exported also with the A suffix): "flashes"
+/* Stand-in for InsideDll.dll, the firmware flasher: "flashes"
    Firmware\Inside{H,S,R} v<version>.hex into the virtual device of VirtualDevice.ini (the file named
    by VIRTUAL_DEVICE_FILE, else the one two folders above the firmware file, else the current
    folder) by writing the version as its MAIN (H: main, R: trigger) or COMM (S) version.
@@ -86,7 +86,3 @@ int StopDownload(void)
     g_status.nMode = 0;
     return 0;
 }
-
-__typeof__(StartDownLoad) StartDownLoadA __attribute__((alias("StartDownLoad")));
-__typeof__(GetChkStatus) GetChkStatusA __attribute__((alias("GetChkStatus")));
-__typeof__(StopDownload) StopDownloadA __attribute__((alias("StopDownload")));

@@ -1,5 +1,5 @@
 /* Stand-in for kernel32.dll's INI functions GetPrivateProfileString and WritePrivateProfileString
-   (ANSI; exported also with the A suffix), with the Windows INI behaviour the program relies on:
+   (ANSI), with the Windows INI behaviour the program relies on:
    sections and keys matched without regard to case, values kept as opaque bytes. Mapped in by the
    dllmap of App.config; the device stand-ins include it to read and write VirtualDevice.ini. */
 #include "native.h"
@@ -104,6 +104,3 @@ long WritePrivateProfileString(const char *sec, const char *key, const char *val
     free(path);
     return ok;
 }
-
-__typeof__(GetPrivateProfileString) GetPrivateProfileStringA __attribute__((alias("GetPrivateProfileString")));
-__typeof__(WritePrivateProfileString) WritePrivateProfileStringA __attribute__((alias("WritePrivateProfileString")));

@@ -31,24 +31,36 @@ namespace SmartDLogger
         /// continuation to the WinForms context that the waiting UI thread never runs, so the call waits
         /// out its timeout. Task continuations run where they are posted; everything else goes to the UI.
         /// </summary>
-        sealed class MonoWebCallContext : SynchronizationContext
+        private sealed class MonoWebCallContext : SynchronizationContext
         {
-            readonly SynchronizationContext ui;
+            private readonly SynchronizationContext ui;
 
-            public MonoWebCallContext(SynchronizationContext ui) { this.ui = ui; }
+            public MonoWebCallContext(SynchronizationContext ui)
+            {
+                this.ui = ui;
+            }
 
             public override void Post(SendOrPostCallback d, object state)
             {
-                if (d.Method.DeclaringType.Namespace == "System.Threading.Tasks") {
+                if (d.Method.DeclaringType.Namespace == "System.Threading.Tasks")
+                {
                     d(state);
-                } else {
+                }
+                else
+                {
                     ui.Post(d, state);
                 }
             }
 
-            public override void Send(SendOrPostCallback d, object state) { ui.Send(d, state); }
+            public override void Send(SendOrPostCallback d, object state)
+            {
+                ui.Send(d, state);
+            }
 
-            public override SynchronizationContext CreateCopy() { return this; }
+            public override SynchronizationContext CreateCopy()
+            {
+                return this;
+            }
         }
     }
 }

@@ -468,7 +468,7 @@ namespace SmartDLogger.DView.Operation
                     StaticClassUtility.SetFont(language, 20F, FontStyle.Regular, laLanguage.Location, laLanguage, "语言");
                     StaticClassUtility.SetFont(language, 20F, FontStyle.Regular, laDataFolder.Location, laDataFolder, "文件夹路径");
                     StaticClassUtility.SetFont(language, 20F, FontStyle.Regular, laInitOption.Location, laInitOption, "初始化选项");
-                    StaticClassUtility.SetFont(language, 20F, FontStyle.Regular, btnInitialization.Location, btnInitialization, "初始化选项");
+                    StaticClassUtility.SetFont(language, 20F, FontStyle.Regular, btnInitialization.Location, btnInitialization, "初始化");
 
                     StaticClassUtility.SetFont(language, 20F, FontStyle.Regular, rbAutoSetup.Location, rbAutoSetup, "自动设置");
                     StaticClassUtility.SetFont(language, 20F, FontStyle.Regular, rbManualSetup.Location, rbManualSetup, "手动设置");

@@ -188,9 +188,10 @@ namespace SmartDLogger.DView.Procedure {
             timer_subProcess_Tick(null, null);
             timer_subProcess.Enabled = false;
 
-            // This runs on every exit path but the two-channel one, whose next pass loads the
-            // event file again. The event and config files are removed whenever they exist, and
-            // each path field is cleared only when its file was found.
+            // This is skipped for the whole two-channel round, while _IsShow2ChView is set: the
+            // exit to the two-channel view and that round's failed exits alike keep the event file
+            // for the next pass or a Retry to load again. Otherwise the event and config files are
+            // removed whenever they exist, and each path field is cleared only when its file was found.
             if (!_IsShow2ChView) {
                 this.DeleteLocalEventData();
             }

@@ -2,14 +2,15 @@ namespace SmartDLogger.DView.Procedure
 {
     partial class ViewLogin
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private System.Windows.Forms.Label labelAccount;
-        private System.Windows.Forms.Label labelPassword;
-        private System.Windows.Forms.TextBox tbAccount;
-        private System.Windows.Forms.TextBox tbPassword;
-        private System.Windows.Forms.PictureBox pbLogin;
-
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -19,6 +20,11 @@ namespace SmartDLogger.DView.Procedure
             base.Dispose(disposing);
         }
 
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support.
+        /// </summary>
         private void InitializeComponent()
         {
             this.labelAccount = new System.Windows.Forms.Label();
@@ -106,5 +112,13 @@ namespace SmartDLogger.DView.Procedure
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        #endregion
+
+        private System.Windows.Forms.Label labelAccount;
+        private System.Windows.Forms.Label labelPassword;
+        private System.Windows.Forms.TextBox tbAccount;
+        private System.Windows.Forms.TextBox tbPassword;
+        private System.Windows.Forms.PictureBox pbLogin;
     }
 }
