@@ -140,8 +140,11 @@ namespace PriraVikLiveUpdate
             else
             {
                 // 실패메시지 출력
-                labelCurrent.Text = "Update process is not completed.";
-                Application.DoEvents();
+                if (!IsDisposed)
+                {
+                    labelCurrent.Text = "Update process is not completed.";
+                    Application.DoEvents();
+                }
 
                 string strPath = Application.StartupPath + @"\Log\UpdateLog.ini";
                 StreamWriter UpdateLog = new StreamWriter(strPath, true);
@@ -179,7 +182,7 @@ namespace PriraVikLiveUpdate
             string strTempFolderPath = Application.StartupPath + @"\TempPriraVik";
             string strDownFileName = m_strArgument[2] + ".zip";
             string strDownLoadURL = m_strArgument[3];
-            string strProcess = @"PriraVik" + m_strArgument[2];
+            string strProcess = m_strArgument[2];
 
 
             return StartUpdate(strTempFolderPath, strDownLoadURL, strDownFileName, strProcess);
@@ -207,7 +210,7 @@ namespace PriraVikLiveUpdate
             {
                 strReplacePath = Application.StartupPath;
             }
-            else if(strProcess.Equals(@"PriraVik" + m_strArgument[2]))
+            else if(strProcess.Equals(m_strArgument[2]))
             {
                 DirectoryInfo parentDir = Directory.GetParent(strReplacePath);
                 strReplacePath = parentDir + @"\" + m_strArgument[2];
@@ -472,7 +475,7 @@ namespace PriraVikLiveUpdate
         public bool KillPriraVikProcess()
         {
             bool bResult = false;
-            string strProcessName = m_strArgument[0] + @"^PriraVik" + m_strArgument[2];
+            string strProcessName = m_strArgument[0] + @"^" + m_strArgument[2];
             StringBuilder builder = new StringBuilder();
             builder.Append(strProcessName);
             string szProcess = builder.ToString();

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SmartDLogger.DDataSet;
 using SmartDLogger.DUtility.CoreManager;
 using SmartDLogger.Properties;
 using Stubs;
@@ -37,6 +38,7 @@ namespace SmartDLogger.Tests
             WriteDevice(device, "CALG4FC01");
             var messages = new List<string>();
             string[] onCard = null;
+            EventDataSet sent = new EventDataSet();
             string mdmLog;
             List<string> states;
             try
@@ -56,7 +58,8 @@ namespace SmartDLogger.Tests
                         f => { Find(f, "viewVINSearch", "textBoxVIN").Text = "KMHCT41DAEU123456"; Click(Find(f, "viewVINSearch", "pbSearch")); },
                         f => { ((ListBox)Find(f, "viewSystem", "listBoxSymptom")).SelectedIndex = 1; Click(Find(f, "viewSystem", "pbNext")); },
                         f => Click(Find(f, "view2CHConnection", "pbNext")),
-                        f => { onCard = Directory.GetFiles(sdCard).Select(Path.GetFileName).ToArray(); Click(Find(f, "viewTrigger", "pbNext")); },
+                        f => { onCard = Directory.GetFiles(sdCard).Select(Path.GetFileName).ToArray(); sent.ReadXml(Directory.GetFiles(sdCard, "*.evt").Single());
+                               Click(Find(f, "viewTrigger", "pbNext")); },
                         f => { Click(Find(f, "viewFinish", "pbButtonInitialization")); WriteDevice(device, "", "X9ZZK99", "X9ZZK98");
                                ((ListBox)Find(f, "viewCondition", "lbSetupInfoList")).SelectedIndex = 0; Click(Find(f, "viewCondition", "pbNext")); },
                         f => { WriteDevice(device, "", "G4KJK07"); Click(Find(f, "viewCondition", "pbNext")); });
@@ -86,6 +89,9 @@ namespace SmartDLogger.Tests
             Assert.Equal(2, onCard.Length);
             Assert.Contains("CONFIG.DAT", onCard);
             Assert.Single(onCard, n => n.EndsWith(".evt"));
+            // The event file on the card: each DAQ list's first PID as the device answered it, the DTCs added as trigger rows.
+            Assert.Equal(new[] { "0x40", "0x44" }, sent.ECU_Source.Select(r => r.FIRST_PID));
+            Assert.Equal(new[] { "S:P0100", "S:P0200", "P:P0300" }, sent.ECU_AutoTrigger.Select(r => r.Comparewith));
             Assert.Single(log, l => l.Contains("\tInsertAutoCfgLog\t") && l.Contains("\tCAL=G4FCR01\t") && l.Contains("\tDTC=S:P0100,S:P0200,P:P0300\t")
                 && l.Contains("\tSymptom=ST03\t"));
             Assert.Equal("G4KJR07", StaticClassUtility.m_sECUROMID);

@@ -115,6 +115,7 @@ namespace SmartDLogger.Tests
         {
             var shown = new List<string>();
             List<string> states;
+            string[] information = null;
             using (StartServer())
             {
                 states = Run(new[] { "NO_UPDATE" }, f => string.Join(",", StaticClassUtility.m_bIsActiveInternet == online, Find(f, "viewConnection", "pbInformation").Enabled,
@@ -126,11 +127,12 @@ namespace SmartDLogger.Tests
                         connection.GetType().GetMethod("timerInternet_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(connection, new object[] { null, EventArgs.Empty });
                     },
                     f => SignIn(f),
-                    f => Click(Find(f, "viewConnection", "pbInformation")));
+                    f => { Click(Find(f, "viewConnection", "pbInformation")); information = Find(f, "viewInformation", "laValues").Text.Split('\r', '\n'); });
             }
 
             Assert.Empty(shown);
             Assert.Equal(new[] { "True,False,False", "True,True,False", "True,True,True" }, states);
+            Assert.Equal("tester", information[0]);   // Information shows the signed-in account
         }
     }
 }

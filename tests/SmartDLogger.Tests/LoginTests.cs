@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using SmartDLogger.DForm;
 using SmartDLogger.DUtility.CoreManager;
@@ -17,14 +20,19 @@ namespace SmartDLogger.Tests
         static string State(FormMain form)
         {
             return string.Join(",", Find(form, "viewLogin").Visible, Find(form, "viewCondition").Visible,
-                StaticClassUtility.m_bIsLogined, Find(form, "viewMenu", "btConvertor").Enabled, Find(form, "viewMenu", "btSetup").Enabled);
+                StaticClassUtility.m_bIsLogined, Find(form, "viewMenu", "btnConvertor").Enabled, Find(form, "viewMenu", "btnSetup").Enabled);
         }
 
         [Fact]
-        public void SignInChecksAccountAndPermissionReachesTheProcedureAndLogOffReturns()
+        public void SignInChecksAccountAndPermissionReachesTheProcedureStartsTheAnalyzerAndLogOffReturns()
         {
             var messages = new List<string>();
             List<string> states;
+            // Stand-in Analyzer: records the path it was started from.
+            string analyzer = StaticClassUtility.GetAnalyzerPath(), started = analyzer + ".started";
+            Directory.CreateDirectory(Path.GetDirectoryName(analyzer));
+            File.WriteAllText(analyzer, "#!/bin/sh\necho \"$0\" > \"" + started + "\"\n");
+            Process.Start("chmod", "+x \"" + analyzer + "\"").WaitForExit();
             using (StartServer())
             {
                 states = Run(new[] { "NO_UPDATE" }, State, m => DialogResult.OK, messages,
@@ -32,8 +40,13 @@ namespace SmartDLogger.Tests
                     f => SignIn(f, "tester", "wrong"),
                     f => SignIn(f, "guest", "guest"),
                     f => SignIn(f),
-                    f => ((Button)Find(f, "viewMenu", "btLogOff")).PerformClick());
+                    f => { ((Button)Find(f, "viewMenu", "btnAnalyzer")).PerformClick();
+                           for (int i = 0; i < 50 && !File.Exists(started); i++) { Thread.Sleep(100); }
+                           File.Delete(analyzer); ((Button)Find(f, "viewMenu", "btnAnalyzer")).PerformClick(); },
+                    f => ((Button)Find(f, "viewMenu", "btnLogOff")).PerformClick());
             }
+            string startedFrom = File.Exists(started) ? File.ReadAllText(started).Trim() : null;
+            File.Delete(started);
 
             Assert.Equal(new[] { Settings.Default.VIEW_LOGIN_MESSAGE_LoginFailed, Settings.Default.VIEW_LOGIN_MESSAGE_NotPermission,
                 Settings.Default.VIEW_MENU_MESSAGE_LogOff }, messages);
@@ -41,9 +54,11 @@ namespace SmartDLogger.Tests
                 "True,False,False,False,True",   // wrong password: still at sign-in
                 "True,False,False,False,True",   // no permission for SmartDLogger: refused
                 "False,True,True,True,True",     // signed in: the Auto procedure's first screen
+                "False,True,True,True,True",     // the Analyzer started; with none installed, nothing started and still open
                 "True,False,False,False,True",   // logged off: sign-in again
             }, states);
             Assert.Equal("tester", StaticClassUtility.m_sUserID);
+            Assert.Equal(analyzer, startedFrom);
         }
     }
 }

@@ -48,9 +48,9 @@ namespace SmartDLogger.Tests
                         Find(f, "viewVINSearch", "laUnit").Text, Find(f, "viewSetup", "laMainTitle").Text, Settings.Default.VIEW_SETUP_MESSAGE_COMPortValidationWrong),
                     m => messages.Count == 1 ? DialogResult.Cancel : DialogResult.OK,
                     messages, new Dictionary<string, string> { ["OptionInfo.ini"] = null },
-                    f => { Menu(f, "btUserOption"); ((ComboBox)Find(f, "viewOption", "cbLanguage")).SelectedIndex = 2; },
+                    f => { Menu(f, "btnUserOption"); ((ComboBox)Find(f, "viewOption", "cbLanguage")).SelectedIndex = 2; },
                     f => SignIn(f),
-                    f => { Menu(f, "btUserOption"); Click(Find(f, "viewOption", "rbManualSetup")); Click(Find(f, "viewOption", "rbMile"));
+                    f => { Menu(f, "btnUserOption"); Click(Find(f, "viewOption", "rbManualSetup")); Click(Find(f, "viewOption", "rbMile"));
                            ((ComboBox)Find(f, "viewOption", "cbSkinTheme")).SelectedIndex = 0; },
                     f => Click(Find(f, "viewOption", "btnInitialization")),
                     f => Click(Find(f, "viewOption", "btnInitialization")));
@@ -83,7 +83,7 @@ namespace SmartDLogger.Tests
                             string.Join("|", ((ListBox)Find(f, "viewSetup", "lbSetupList")).Items.Cast<object>()),
                             string.Join("|", ((ListBox)Find(f, "viewCondition", "lbSetupInfoList")).Items.Cast<object>())),
                         m => DialogResult.OK, messages, new Dictionary<string, string> { ["SetupInfo.ini"] = null },
-                        f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", vci); Menu(f, "btSetup"); search(f, "PORT3"); },
+                        f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", vci); Menu(f, "btnSetup"); search(f, "PORT3"); },
                         f => search(f, ""),
                         f => search(f, "COM5"),
                         f => search(f, "COM3"),
@@ -130,7 +130,7 @@ namespace SmartDLogger.Tests
                         m => m == Settings.Default.VIEW_FWUPDATE_MESSAGE_NoneFile ? DialogResult.Cancel : DialogResult.OK, messages, new Dictionary<string, string> { ["SetupInfo.ini"] = null },
                         f => { File.WriteAllText(Path.Combine(Root, "SetupInfo.ini"), "[REGISTRATION]\nCOUNT=2\n[ITEM0]\nDEVICENAME=V\nMODULETYPE=CompactVCI\nPORTNAME=COM3\nPORTNUMBER=3\n"
                                + "[ITEM1]\nDEVICENAME=T\nMODULETYPE=Trigger\nPORTNAME=COM4\nPORTNUMBER=4\n"); SignIn(f); },
-                        f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", vci); Menu(f, "btFWUpdate"); Click(Find(f, "viewFWUpdate", "pbButtonCompactVCIUpdate")); },
+                        f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", vci); Menu(f, "btnFWUpdate"); Click(Find(f, "viewFWUpdate", "pbButtonCompactVCIUpdate")); },
                         f => Click(Find(f, "viewFWUpdate", "pbButtonCompactVCIUpdate")),
                         f => { Environment.SetEnvironmentVariable("VIRTUAL_DEVICE_FILE", trigger); File.Move(firmware, firmware + ".bak"); Click(Find(f, "viewFWUpdate", "pbButtonTriggerUpdate")); },
                         f => { File.Move(firmware + ".bak", firmware); Click(Find(f, "viewFWUpdate", "pbButtonTriggerUpdate")); });

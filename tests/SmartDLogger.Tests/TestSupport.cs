@@ -52,7 +52,7 @@ namespace SmartDLogger.Tests
 
         // Runs Program.Main(args) and, once FormMain is shown, the steps one by one on the UI thread from a timer, then closes
         // it (at the latest after 150 s); after each step state(form) (if given) is recorded. Each message box's first line is recorded
-        // in messages and answered answer(line); a notice's title is recorded and answered "do not show again", OK.
+        // in messages (marked when a shown button is cut off by the box's edge) and answered answer(line); a notice's title is recorded and answered "do not show again", OK.
         // The files named in files (in the test folder) are written before (null: deleted) and put back after.
         public static List<string> Run(string[] args, Func<FormMain, string> state, Func<string, DialogResult> answer, List<string> messages,
             IDictionary<string, string> files, params Action<FormMain>[] list)
@@ -76,7 +76,8 @@ namespace SmartDLogger.Tests
                     FormMain form = Application.OpenForms.OfType<FormMain>().FirstOrDefault();
                     if (message != null)
                     {
-                        messages.Add(Find(message, "textBoxMessage").Text.Split('\r', '\n')[0]);
+                        bool cutOff = message.Controls.OfType<PictureBox>().Any(b => b.Visible && b.Bottom > message.ClientSize.Height);
+                        messages.Add(Find(message, "textBoxMessage").Text.Split('\r', '\n')[0] + (cutOff ? " [buttons cut off]" : ""));
                         message.DialogResult = answer(messages.Last());
                     }
                     else if (notice != null)

@@ -12,30 +12,21 @@ using Xunit;
 
 namespace SmartDLogger.Tests
 {
-    // The updater treats the test output folder (Application.StartupPath) as the program's folder,
-    // so everything the update brings is named after Prog and removed afterwards.
+    // The updater treats the test output folder (Application.StartupPath) as the program's folder, and
+    // its sibling folder Analyzer as the Analyzer's, so everything the update brings is named after them and removed afterwards.
     [Collection("UI")]
     public class UpdaterTests : IDisposable
     {
-        const string Prog = "UpdTestProg";
-        static readonly string[] Entries = { Prog + "Info.ini", Prog + ".dat", Prog + "Data/", Prog + "Data/file.txt" };
+        const string Prog = "UpdTestProg", Analyzer = "UpdTestAnalyzer";
         readonly string dir = Application.StartupPath;
+        readonly string analyzerDir = Path.Combine(Path.GetDirectoryName(Application.StartupPath), Analyzer);
         readonly string log = Path.Combine(Application.StartupPath, "Log", "UpdateLog.ini");
         readonly string started = Path.Combine(Application.StartupPath, Prog + ".started");
         readonly HttpListener http = new HttpListener();
         readonly string url;
-        readonly byte[] zip;
 
         public UpdaterTests()
         {
-            var ms = new MemoryStream();
-            using (var zs = new ZipOutputStream(ms))
-                foreach (string e in Entries)
-                {
-                    zs.PutNextEntry(new ZipEntry(e));
-                    if (!e.EndsWith("/")) zs.Write(new byte[] { 65, 66 }, 0, 2);
-                }
-            zip = ms.ToArray();
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
@@ -48,6 +39,7 @@ namespace SmartDLogger.Tests
             Process.Start("chmod", "+x " + Path.Combine(dir, Prog)).WaitForExit();
         }
 
+        // Serves <name>.zip for Prog and Analyzer: <name>Info.ini, <name>.dat and <name>Data/file.txt.
         void Serve()
         {
             try
@@ -55,8 +47,17 @@ namespace SmartDLogger.Tests
                 while (true)
                 {
                     HttpListenerContext c = http.GetContext();
-                    if (c.Request.Url.AbsolutePath == "/" + Prog + ".zip")
+                    string name = Path.GetFileNameWithoutExtension(c.Request.Url.AbsolutePath);
+                    if (name == Prog || name == Analyzer)
                     {
+                        var ms = new MemoryStream();
+                        using (var zs = new ZipOutputStream(ms))
+                            foreach (string e in new[] { name + "Info.ini", name + ".dat", name + "Data/", name + "Data/file.txt" })
+                            {
+                                zs.PutNextEntry(new ZipEntry(e));
+                                if (!e.EndsWith("/")) zs.Write(new byte[] { 65, 66 }, 0, 2);
+                            }
+                        byte[] zip = ms.ToArray();
                         c.Response.ContentLength64 = zip.Length;
                         c.Response.OutputStream.Write(zip, 0, zip.Length);
                     }
@@ -68,13 +69,13 @@ namespace SmartDLogger.Tests
             catch (Exception) { }
         }
 
-        // Shows the updater as its Program does and waits until it closes; answers its Retry/Cancel box with Cancel.
-        // (Not Application.Run: after Cancel the job's DoEvents eats Mono's quit message and Run never returns.)
-        string RunUpdater(string zipUrl)
+        // Runs the updater as its Program does, answering its Retry/Cancel box with Cancel; Application.Run must return
+        // once the updater closes (after 60 s the timer's exception ends the run, and the test fails).
+        string RunUpdater(params string[] args)
         {
             File.Delete(log);
             File.Delete(started);
-            var dlg = new MainDlg(new[] { Prog, zipUrl, "DLoggerAnalyzer", "FALSE" });
+            var dlg = new MainDlg(args);
             var sw = Stopwatch.StartNew();
             using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
             {
@@ -82,14 +83,11 @@ namespace SmartDLogger.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != dlg).ToList())
                         f.DialogResult = DialogResult.Cancel;
+                    if (sw.Elapsed.TotalSeconds > 60)
+                        throw new TimeoutException("the updater did not exit");
                 };
                 timer.Start();
-                dlg.Show();
-                while (!dlg.IsDisposed && sw.Elapsed.TotalSeconds < 60)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(20);
-                }
+                Application.Run(dlg);
             }
             for (int i = 0; i < 50 && !File.Exists(started); i++) Thread.Sleep(100);
             return File.ReadAllText(log);
@@ -98,7 +96,7 @@ namespace SmartDLogger.Tests
         [Fact]
         public void UpdateCopiesZipOverProgramFolderAndStartsIt()
         {
-            string text = RunUpdater(url + Prog + ".zip");
+            string text = RunUpdater(Prog, url + Prog + ".zip", Analyzer, "FALSE");
 
             Assert.Equal("AB", File.ReadAllText(Path.Combine(dir, Prog + "Data", "file.txt")));
             Assert.Equal("AB", File.ReadAllText(Path.Combine(dir, Prog + ".dat")));
@@ -111,7 +109,7 @@ namespace SmartDLogger.Tests
         [Fact]
         public void FailedDownloadOrCopyLeavesVersionIniAndLogsFailure()
         {
-            string text = RunUpdater(url + "missing.zip");
+            string text = RunUpdater(Prog, url + "missing.zip", Analyzer, "FALSE");
             Assert.Contains("Error : Cannot download the latest complete the GDS inside version", text);
             Assert.Contains("Internet update process failed.", text);
             Assert.False(File.Exists(Path.Combine(dir, Prog + ".dat")));
@@ -119,17 +117,20 @@ namespace SmartDLogger.Tests
             Assert.False(Directory.Exists(Path.Combine(dir, "TempPriraVik")));
             Assert.Equal("started NO_UPDATE", File.ReadAllText(started).Trim());
 
-            // A file that cannot be copied (held open, as by a running program): the version INI, copied last, stays out.
-            using (new FileStream(Path.Combine(dir, Prog + ".dat"), FileMode.Create, FileAccess.Write, FileShare.None))
-                text = RunUpdater(url + Prog + ".zip");
+            // An Analyzer file that cannot be copied (held open, as by a running program): its version INI, copied last, stays out.
+            Directory.CreateDirectory(analyzerDir);
+            using (new FileStream(Path.Combine(analyzerDir, Analyzer + ".dat"), FileMode.Create, FileAccess.Write, FileShare.None))
+                text = RunUpdater(Prog, "FALSE", Analyzer, url + Analyzer + ".zip");
             Assert.Contains("Error : Cannot copy to the GDS inside files.", text);
             Assert.Contains("Internet update process failed.", text);
-            Assert.False(File.Exists(Path.Combine(dir, Prog + "Info.ini")));
+            Assert.False(File.Exists(Path.Combine(analyzerDir, Analyzer + "Info.ini")));
         }
 
         public void Dispose()
         {
             http.Close();
+            if (Directory.Exists(analyzerDir))
+                Directory.Delete(analyzerDir, true);
             if (Directory.Exists(Path.Combine(dir, Prog + "Data")))
                 Directory.Delete(Path.Combine(dir, Prog + "Data"), true);
             foreach (string f in new[] { Prog, started, Prog + ".dat", Prog + "Info.ini", log })

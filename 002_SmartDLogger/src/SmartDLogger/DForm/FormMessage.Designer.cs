@@ -105,7 +105,7 @@ namespace SmartDLogger.DForm
             // FormMessage
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackgroundImage = global::SmartDLogger.Properties.Resources.pop_win_bg_1;
             this.ClientSize = new System.Drawing.Size(527, 207);
             this.ControlBox = false;

@@ -30,6 +30,17 @@ namespace SmartDLogger.DForm
             StartPosition = FormStartPosition.CenterParent;
         }
 
+        /// <summary>
+        /// Mono sizes the window as if it had no title bar (there is no control box), then takes
+        /// the title bar's height from the client area and cuts the buttons off. The designer's
+        /// client size is set again once the window exists.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            this.ClientSize = new Size(527, 207);
+            base.OnLoad(e);
+        }
+
         private void InitDialog(UnitResult result)
         {
             Language language = StaticClassUtility.m_Language;

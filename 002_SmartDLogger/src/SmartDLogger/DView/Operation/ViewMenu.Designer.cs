@@ -2,17 +2,15 @@ namespace SmartDLogger.DView.Operation
 {
     partial class ViewMenu
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private System.Windows.Forms.Button btInitialization;
-        private System.Windows.Forms.Button btConvertor;
-        private System.Windows.Forms.Button btAnalyzer;
-        private System.Windows.Forms.Button btSetup;
-        private System.Windows.Forms.Button btFWUpdate;
-        private System.Windows.Forms.Button btUserOption;
-        private System.Windows.Forms.Button btLogOff;
-        private System.Windows.Forms.ToolTip toolTip;
-
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -22,91 +20,107 @@ namespace SmartDLogger.DView.Operation
             base.Dispose(disposing);
         }
 
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support.
+        /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.btInitialization = new System.Windows.Forms.Button();
-            this.btConvertor = new System.Windows.Forms.Button();
-            this.btAnalyzer = new System.Windows.Forms.Button();
-            this.btSetup = new System.Windows.Forms.Button();
-            this.btFWUpdate = new System.Windows.Forms.Button();
-            this.btUserOption = new System.Windows.Forms.Button();
-            this.btLogOff = new System.Windows.Forms.Button();
+            this.btnInitialization = new System.Windows.Forms.Button();
+            this.btnConvertor = new System.Windows.Forms.Button();
+            this.btnAnalyzer = new System.Windows.Forms.Button();
+            this.btnSetup = new System.Windows.Forms.Button();
+            this.btnFWUpdate = new System.Windows.Forms.Button();
+            this.btnUserOption = new System.Windows.Forms.Button();
+            this.btnLogOff = new System.Windows.Forms.Button();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.SuspendLayout();
             // 
-            // btInitialization
+            // btnInitialization
             // 
-            this.btInitialization.Location = new System.Drawing.Point(8, 35);
-            this.btInitialization.Name = "btInitialization";
-            this.btInitialization.Size = new System.Drawing.Size(92, 40);
-            this.btInitialization.TabIndex = 0;
-            this.btInitialization.Click += new System.EventHandler(this.btInitialization_Click);
+            this.btnInitialization.Location = new System.Drawing.Point(8, 35);
+            this.btnInitialization.Name = "btnInitialization";
+            this.btnInitialization.Size = new System.Drawing.Size(92, 40);
+            this.btnInitialization.TabIndex = 0;
+            this.btnInitialization.Click += new System.EventHandler(this.btnInitialization_Click);
             // 
-            // btConvertor
+            // btnConvertor
             // 
-            this.btConvertor.Location = new System.Drawing.Point(102, 35);
-            this.btConvertor.Name = "btConvertor";
-            this.btConvertor.Size = new System.Drawing.Size(92, 40);
-            this.btConvertor.TabIndex = 1;
-            this.btConvertor.Click += new System.EventHandler(this.btConvertor_Click);
+            this.btnConvertor.Location = new System.Drawing.Point(102, 35);
+            this.btnConvertor.Name = "btnConvertor";
+            this.btnConvertor.Size = new System.Drawing.Size(92, 40);
+            this.btnConvertor.TabIndex = 1;
+            this.btnConvertor.Click += new System.EventHandler(this.btnConvertor_Click);
             // 
-            // btAnalyzer
+            // btnAnalyzer
             // 
-            this.btAnalyzer.Location = new System.Drawing.Point(196, 35);
-            this.btAnalyzer.Name = "btAnalyzer";
-            this.btAnalyzer.Size = new System.Drawing.Size(92, 40);
-            this.btAnalyzer.TabIndex = 2;
-            this.btAnalyzer.Click += new System.EventHandler(this.btAnalyzer_Click);
+            this.btnAnalyzer.Location = new System.Drawing.Point(196, 35);
+            this.btnAnalyzer.Name = "btnAnalyzer";
+            this.btnAnalyzer.Size = new System.Drawing.Size(92, 40);
+            this.btnAnalyzer.TabIndex = 2;
+            this.btnAnalyzer.Click += new System.EventHandler(this.btnAnalyzer_Click);
             // 
-            // btSetup
+            // btnSetup
             // 
-            this.btSetup.Location = new System.Drawing.Point(290, 35);
-            this.btSetup.Name = "btSetup";
-            this.btSetup.Size = new System.Drawing.Size(92, 40);
-            this.btSetup.TabIndex = 3;
-            this.btSetup.Click += new System.EventHandler(this.btSetup_Click);
+            this.btnSetup.Location = new System.Drawing.Point(290, 35);
+            this.btnSetup.Name = "btnSetup";
+            this.btnSetup.Size = new System.Drawing.Size(92, 40);
+            this.btnSetup.TabIndex = 3;
+            this.btnSetup.Click += new System.EventHandler(this.btnSetup_Click);
             // 
-            // btFWUpdate
+            // btnFWUpdate
             // 
-            this.btFWUpdate.Location = new System.Drawing.Point(384, 35);
-            this.btFWUpdate.Name = "btFWUpdate";
-            this.btFWUpdate.Size = new System.Drawing.Size(92, 40);
-            this.btFWUpdate.TabIndex = 4;
-            this.btFWUpdate.Click += new System.EventHandler(this.btFWUpdate_Click);
+            this.btnFWUpdate.Location = new System.Drawing.Point(384, 35);
+            this.btnFWUpdate.Name = "btnFWUpdate";
+            this.btnFWUpdate.Size = new System.Drawing.Size(92, 40);
+            this.btnFWUpdate.TabIndex = 4;
+            this.btnFWUpdate.Click += new System.EventHandler(this.btnFWUpdate_Click);
             // 
-            // btUserOption
+            // btnUserOption
             // 
-            this.btUserOption.Location = new System.Drawing.Point(478, 35);
-            this.btUserOption.Name = "btUserOption";
-            this.btUserOption.Size = new System.Drawing.Size(92, 40);
-            this.btUserOption.TabIndex = 5;
-            this.btUserOption.Click += new System.EventHandler(this.btUserOption_Click);
+            this.btnUserOption.Location = new System.Drawing.Point(478, 35);
+            this.btnUserOption.Name = "btnUserOption";
+            this.btnUserOption.Size = new System.Drawing.Size(92, 40);
+            this.btnUserOption.TabIndex = 5;
+            this.btnUserOption.Click += new System.EventHandler(this.btnUserOption_Click);
             // 
-            // btLogOff
+            // btnLogOff
             // 
-            this.btLogOff.Location = new System.Drawing.Point(572, 35);
-            this.btLogOff.Name = "btLogOff";
-            this.btLogOff.Size = new System.Drawing.Size(92, 40);
-            this.btLogOff.TabIndex = 6;
-            this.btLogOff.Click += new System.EventHandler(this.btLogOff_Click);
+            this.btnLogOff.Location = new System.Drawing.Point(572, 35);
+            this.btnLogOff.Name = "btnLogOff";
+            this.btnLogOff.Size = new System.Drawing.Size(92, 40);
+            this.btnLogOff.TabIndex = 6;
+            this.btnLogOff.Click += new System.EventHandler(this.btnLogOff_Click);
             // 
             // ViewMenu
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackgroundImage = global::SmartDLogger.Properties.Resources.com_top_menu_bg_1;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.Controls.Add(this.btInitialization);
-            this.Controls.Add(this.btConvertor);
-            this.Controls.Add(this.btAnalyzer);
-            this.Controls.Add(this.btSetup);
-            this.Controls.Add(this.btFWUpdate);
-            this.Controls.Add(this.btUserOption);
-            this.Controls.Add(this.btLogOff);
+            this.Controls.Add(this.btnInitialization);
+            this.Controls.Add(this.btnConvertor);
+            this.Controls.Add(this.btnAnalyzer);
+            this.Controls.Add(this.btnSetup);
+            this.Controls.Add(this.btnFWUpdate);
+            this.Controls.Add(this.btnUserOption);
+            this.Controls.Add(this.btnLogOff);
             this.DoubleBuffered = true;
             this.Name = "ViewMenu";
             this.Size = new System.Drawing.Size(1004, 110);
             this.ResumeLayout(false);
         }
+
+        #endregion
+
+        private System.Windows.Forms.Button btnInitialization;
+        private System.Windows.Forms.Button btnConvertor;
+        private System.Windows.Forms.Button btnAnalyzer;
+        private System.Windows.Forms.Button btnSetup;
+        private System.Windows.Forms.Button btnFWUpdate;
+        private System.Windows.Forms.Button btnUserOption;
+        private System.Windows.Forms.Button btnLogOff;
+        private System.Windows.Forms.ToolTip toolTip;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 using SmartDLogger.DForm;
@@ -36,13 +37,13 @@ namespace SmartDLogger.DView.Operation
         /// </summary>
         private void SetToolTips()
         {
-            SetDescription(btInitialization, Settings.Default.VIEW_MENU_DESCRIPTION_Initialization);
-            SetDescription(btConvertor, Settings.Default.VIEW_MENU_DESCRIPTION_Convertor);
-            SetDescription(btAnalyzer, Settings.Default.VIEW_MENU_DESCRIPTION_Analyzer);
-            SetDescription(btSetup, Settings.Default.VIEW_MENU_DESCRIPTION_Setup);
-            SetDescription(btFWUpdate, Settings.Default.VIEW_MENU_DESCRIPTION_FWUpdate);
-            SetDescription(btUserOption, Settings.Default.VIEW_MENU_DESCRIPTION_UserOption);
-            SetDescription(btLogOff, Settings.Default.VIEW_MENU_DESCRIPTION_LogOff);
+            SetDescription(btnInitialization, Settings.Default.VIEW_MENU_DESCRIPTION_Initialization);
+            SetDescription(btnConvertor, Settings.Default.VIEW_MENU_DESCRIPTION_Convertor);
+            SetDescription(btnAnalyzer, Settings.Default.VIEW_MENU_DESCRIPTION_Analyzer);
+            SetDescription(btnSetup, Settings.Default.VIEW_MENU_DESCRIPTION_Setup);
+            SetDescription(btnFWUpdate, Settings.Default.VIEW_MENU_DESCRIPTION_FWUpdate);
+            SetDescription(btnUserOption, Settings.Default.VIEW_MENU_DESCRIPTION_UserOption);
+            SetDescription(btnLogOff, Settings.Default.VIEW_MENU_DESCRIPTION_LogOff);
         }
 
         private void SetDescription(Button button, string description)
@@ -64,8 +65,8 @@ namespace SmartDLogger.DView.Operation
 
             if (menuEnableType == MenuEnableType.Logout)
             {
-                btSetup.Enabled = true;
-                btUserOption.Enabled = true;
+                btnSetup.Enabled = true;
+                btnUserOption.Enabled = true;
             }
         }
 
@@ -98,42 +99,47 @@ namespace SmartDLogger.DView.Operation
             SetToolTips();
         }
 
-        private void btInitialization_Click(object sender, EventArgs e)
+        private void btnInitialization_Click(object sender, EventArgs e)
         {
             FormMain formMain = this.ParentForm as FormMain;
             formMain.SetProcedureStart();
         }
 
-        private void btConvertor_Click(object sender, EventArgs e)
+        private void btnConvertor_Click(object sender, EventArgs e)
         {
             FormMain formMain = this.ParentForm as FormMain;
             formMain.SetOperationView(OperationView.Convertor, true, null);
         }
 
-        private void btAnalyzer_Click(object sender, EventArgs e)
+        private void btnAnalyzer_Click(object sender, EventArgs e)
         {
-            Process.Start(StaticClassUtility.GetAnalyzerPath());
+            // The Analyzer folder is filled by the live update; before that there is nothing to start.
+            string analyzerPath = StaticClassUtility.GetAnalyzerPath();
+            if (File.Exists(analyzerPath))
+            {
+                Process.Start(analyzerPath);
+            }
         }
 
-        private void btSetup_Click(object sender, EventArgs e)
+        private void btnSetup_Click(object sender, EventArgs e)
         {
             FormMain formMain = this.ParentForm as FormMain;
             formMain.SetOperationView(OperationView.Setup, true, null);
         }
 
-        private void btFWUpdate_Click(object sender, EventArgs e)
+        private void btnFWUpdate_Click(object sender, EventArgs e)
         {
             FormMain formMain = this.ParentForm as FormMain;
             formMain.SetOperationView(OperationView.FWUpdate, true, null);
         }
 
-        private void btUserOption_Click(object sender, EventArgs e)
+        private void btnUserOption_Click(object sender, EventArgs e)
         {
             FormMain formMain = this.ParentForm as FormMain;
             formMain.SetOperationView(OperationView.Option, true, null);
         }
 
-        private void btLogOff_Click(object sender, EventArgs e)
+        private void btnLogOff_Click(object sender, EventArgs e)
         {
             UnitResult result = new UnitResult();
             result.DialogMessage = Settings.Default.VIEW_MENU_MESSAGE_LogOff;

@@ -170,13 +170,19 @@ namespace SmartDLogger.DView.Procedure
                         msg = new FormMessage(result);
 
                         // Only OK acts; Cancel leaves everything as is. Process.Start with a
-                        // directory opens it in the shell's file browser and throws if the
-                        // directory does not exist.
+                        // directory opens it in the shell's file browser; where it can't (no such
+                        // directory, no file browser) nothing opens and the run goes on.
                         if (msg.ShowDialog() == DialogResult.OK)
                         {
                             //탐색기를 열때 수동인 경우
                             string sPath = StaticClassUtility.m_sManualStorageDir;
-                            System.Diagnostics.Process.Start(sPath);
+                            try
+                            {
+                                System.Diagnostics.Process.Start(sPath);
+                            }
+                            catch (System.ComponentModel.Win32Exception)
+                            {
+                            }
                         }
                         break;
                     case ManualStorageType.Fixed:
@@ -207,7 +213,13 @@ namespace SmartDLogger.DView.Procedure
                                 {
                                     //탐색기를 열때 수동인 경우
                                     string sPath = StaticClassUtility.m_sManualStorageDir;
-                                    System.Diagnostics.Process.Start(sPath);
+                                    try
+                                    {
+                                        System.Diagnostics.Process.Start(sPath);
+                                    }
+                                    catch (System.ComponentModel.Win32Exception)
+                                    {
+                                    }
                                 }
                                 break;
                             default:
