@@ -52,7 +52,8 @@ namespace SmartDLogger.Tests
 
         // Runs Program.Main(args) and, once FormMain is shown, the steps one by one on the UI thread from a timer, then closes
         // it (at the latest after 150 s); after each step state(form) (if given) is recorded. Each message box's first line is recorded
-        // in messages (marked when a shown button is cut off by the box's edge) and answered answer(line); a notice's title is recorded and answered "do not show again", OK.
+        // in messages (marked when a shown button is cut off by the box's edge) and answered answer(line); a notice's title is recorded (marked likewise
+        // when its checkbox or OK is cut off) and answered "do not show again", OK.
         // The files named in files (in the test folder) are written before (null: deleted) and put back after.
         public static List<string> Run(string[] args, Func<FormMain, string> state, Func<string, DialogResult> answer, List<string> messages,
             IDictionary<string, string> files, params Action<FormMain>[] list)
@@ -82,7 +83,8 @@ namespace SmartDLogger.Tests
                     }
                     else if (notice != null)
                     {
-                        messages.Add(Find(notice, "labelTitle").Text);
+                        bool cutOff = new[] { Find(notice, "checkBoxShowVisible"), Find(notice, "pbOk") }.Any(c => c.Bottom > notice.ClientSize.Height);
+                        messages.Add(Find(notice, "labelTitle").Text + (cutOff ? " [checkbox or OK cut off]" : ""));
                         ((CheckBox)Find(notice, "checkBoxShowVisible")).Checked = true;
                         Click(Find(notice, "pbOk"));
                     }

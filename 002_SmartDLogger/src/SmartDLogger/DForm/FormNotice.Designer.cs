@@ -74,7 +74,7 @@ namespace SmartDLogger.DForm
             // FormNotice
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackgroundImage = Resources.notice_win_bg_11;
             this.CausesValidation = false;
             this.ClientSize = new System.Drawing.Size(660, 286);

@@ -46,6 +46,17 @@ namespace SmartDLogger.DForm
             }
         }
 
+        /// <summary>
+        /// Mono sizes the window as if it had no title bar (there is no control box), then takes
+        /// the title bar's height from the client area and cuts the checkbox and OK off. The
+        /// designer's client size is set again once the window exists.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            this.ClientSize = new Size(660, 286);
+            base.OnLoad(e);
+        }
+
         public void SetNoticeInfo(NoticeInformation info)
         {
             labelTitle.Text = info.title;
