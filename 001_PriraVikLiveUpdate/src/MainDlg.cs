@@ -685,6 +685,8 @@ namespace PriraVikLiveUpdate
         public bool UnZipper(string strTempFolderPath, string strZipFileName)
         {
             bool bResult = false;
+            FileStream fsInput = null;
+            ZipInputStream zipInStream = null;
             labelCurrent.Text = "Unzip Update File";
             Application.DoEvents();
             ProgressBarCurrent.Visible = true;
@@ -703,12 +705,12 @@ namespace PriraVikLiveUpdate
                     di.Create();
                 }
 
-                FileStream fsInput = new FileStream(strTempFolderPath + @"\" + strZipFileName, FileMode.Open);
+                fsInput = new FileStream(strTempFolderPath + @"\" + strZipFileName, FileMode.Open);
 
                 // Stream을 Zip Stream으로 바꾸기
                 int size = 0;
                 byte[] data = new byte[2048];
-                ZipInputStream zipInStream = new ZipInputStream(fsInput);
+                zipInStream = new ZipInputStream(fsInput);
                 FileStream fsOutput;
                 
                 string directory = "";
@@ -826,6 +828,13 @@ namespace PriraVikLiveUpdate
             {
                 Console.WriteLine("===== Error : " + ex + "=====");
             }
+            finally
+            {
+                if (zipInStream != null)
+                    zipInStream.Close();
+                if (fsInput != null)
+                    fsInput.Close();
+            }
 
             if (!bResult)
             {
@@ -856,23 +865,19 @@ namespace PriraVikLiveUpdate
         public int GetFileSizeInZipFile(string GetZipFileSize)
         {
             int GetFileSize = 0;
-            FileStream fsInput = new FileStream(GetZipFileSize, FileMode.Open);
-
-            ZipInputStream zipInStream = new ZipInputStream(fsInput);
-
-            while (true)
+            using (FileStream fsInput = new FileStream(GetZipFileSize, FileMode.Open))
+            using (ZipInputStream zipInStream = new ZipInputStream(fsInput))
             {
-                ZipEntry entry = zipInStream.GetNextEntry();
+                while (true)
+                {
+                    ZipEntry entry = zipInStream.GetNextEntry();
 
-                if (entry == null)
-                    break;
+                    if (entry == null)
+                        break;
 
-                GetFileSize += (int)entry.Size;
+                    GetFileSize += (int)entry.Size;
+                }
             }
-
-            // 스트림 닫기
-            zipInStream.Close();
-            fsInput.Close();
 
 
             return GetFileSize;
@@ -1036,7 +1041,8 @@ namespace PriraVikLiveUpdate
                     DirectoryInfo destSubDirectory = destDirectory.CreateSubdirectory(DirectoryInfo.Name);
 
                     // 생성된 하부 디렉토리에 파일 카피를 호출함으로써 재귀함수로 수행
-                    CopyDirectories(DirectoryInfo, destSubDirectory, strProcess);
+                    if (!CopyDirectories(DirectoryInfo, destSubDirectory, strProcess))
+                        return bResult;
                 }
 
                 bResult = true;

@@ -124,6 +124,13 @@ namespace SmartDLogger.Tests
             Assert.Contains("Error : Cannot copy to the GDS inside files.", text);
             Assert.Contains("Internet update process failed.", text);
             Assert.False(File.Exists(Path.Combine(analyzerDir, Analyzer + "Info.ini")));
+
+            // Likewise a file in a subfolder of the update.
+            Directory.CreateDirectory(Path.Combine(analyzerDir, Analyzer + "Data"));
+            using (new FileStream(Path.Combine(analyzerDir, Analyzer + "Data", "file.txt"), FileMode.Create, FileAccess.Write, FileShare.None))
+                text = RunUpdater(Prog, "FALSE", Analyzer, url + Analyzer + ".zip");
+            Assert.Contains("Error : Cannot copy to the GDS inside files.", text);
+            Assert.False(File.Exists(Path.Combine(analyzerDir, Analyzer + "Info.ini")));
         }
 
         public void Dispose()
