@@ -381,7 +381,7 @@ namespace SmartDLogger.DUtility.CoreManager
                 strLog = "";
                 strLog = string.Format("<ECUProtocol: {0}, ECUItems: {1}> ", nECUProtocol, nECUItems);
                 StaticClassUtility.SaveLogFile("ClassECUInfo", "IsOpenECUInfoFile", strLog);
-                for (int i = 0; i < nECUItems; i++)
+                for (int i = 0; i < Math.Min(nECUItems, ECUItems.Length); i++)
                 {
                     strLog = string.Format("<{0}, {1}> ", ECUItems[i].CODE, ECUItems[i].VALUE);
                     StaticClassUtility.SaveLogFile("ClassECUInfo", "IsOpenECUInfoFile", strLog);
@@ -509,7 +509,7 @@ namespace SmartDLogger.DUtility.CoreManager
                 string strLog;
                 strLog = string.Format("<ECUProtocol: {0}, ECUItems: {1}> ", nECUProtocol, nECUItems);
                 Console.WriteLine(strLog);
-                for (int i = 0; i < nECUItems; i++)
+                for (int i = 0; i < Math.Min(nECUItems, ECUItems.Length); i++)
                 {
                     strLog = string.Format("<{0}, {1}> ", ECUItems[i].CODE, ECUItems[i].VALUE);
                     Console.WriteLine(strLog);
