@@ -369,7 +369,7 @@ namespace SmartDLogger.DUtility.CoreManager
 			{
 				// Only an existing file gives a result. The full path is kept and only the
 				// extension is cut. Example: "C:\a\b.txt" gives "C:\a\b". A missing file gives "".
-				int nLa = strSrcFileName.LastIndexOf(".");
+				int nLa = strSrcFileName.Length - Path.GetExtension(strSrcFileName).Length;
 				strRetVal = strSrcFileName.Substring(0, nLa);
 			}
 
