@@ -135,10 +135,15 @@ namespace SmartDLogger.DView.Procedure
 		}
 
 		/// <summary>
-		/// This also runs on a double-click in the symptom list, not only from the Next image.
+		/// This also runs on a double-click in the symptom list, not only from the Next image, and does
+		/// nothing while Next is disabled.
 		/// </summary>
 		private void pbNext_Click(object sender, EventArgs e)
 		{
+			if (!this.pbNext.Enabled)
+			{
+				return;
+			}
 			FormMain formMain = this.ParentForm as FormMain;
 			formMain.SetNextProcedure();
 		}
