@@ -38,6 +38,7 @@ namespace SmartDLogger.Tests
                     f => { ((RadioButton)Find(f, "viewManual", "rbHardDisk")).Checked = true; Click(Find(f, "viewManual", "pbNext"));
                            Find(f, "viewManual", "tbRomId").Text = "ZZ999"; Click(Find(f, "viewManual", "pbNext")); },
                     f => { Find(f, "viewManual", "tbRomId").Text = "G4FCR01"; Click(Find(f, "viewManual", "pbNext")); },
+                    f => Click(Find(f, "viewVINSearch", "pbNext")),
                     f => { Find(f, "viewVINSearch", "textBoxVIN").Text = "KMHCT41DAEU123456"; Find(f, "viewVINSearch", "textBoxMileage").Text = "12345"; Click(Find(f, "viewVINSearch", "pbSearch")); },
                     f => Click(Find(f, "viewSystem", "pbNext")),
                     f => { recordFolder = (string)Get(Find(f, "viewConvertor"), "_sDataFolder"); File.WriteAllText(Path.Combine(recordFolder, "DATA0001.GDR"), "recorded");
@@ -46,17 +47,18 @@ namespace SmartDLogger.Tests
                            EventDataSet ds = new EventDataSet(); ds.ReadXml(evt); ds.Header[0].CreateDate = "2013-07-21 23:59:59"; ds.WriteXml(evt);
                            Click(Find(f, "viewConvertor", "pbButtonConvert")); });
             }
-            string converted = File.ReadAllText(messages[3]);
+            string converted = File.ReadAllText(messages[4]);
             string[] projects = Directory.GetDirectories(dataFolder);
             string[] recorded = projects.SelectMany(p => Directory.GetFiles(Path.Combine(p, "RecordData"))).Select(Path.GetFileName).ToArray();
             Directory.Delete(dataFolder, true);
 
             Assert.Equal(new[] { Settings.Default.COMMON_SYSTEMINFO_MESSAGE_NoneRomid, Settings.Default.COMMON_SYSTEMINFO_MESSAGE_NotAvailableRomid,
-                Settings.Default.VIEW_FINISH_MESSAGE_GotoData, messages[3], Settings.Default.VIEW_CONVERTOR_MESSAGE_NotSupportVersion.Split('\r', '\n')[0] }, messages);
+                Settings.Default.VIEW_VINSEARCH_MESSAGE_VINValidationNone, Settings.Default.VIEW_FINISH_MESSAGE_GotoData, messages[4], Settings.Default.VIEW_CONVERTOR_MESSAGE_NotSupportVersion.Split('\r', '\n')[0] }, messages);
             Assert.Equal(new[] {
                 "viewManual:1:0",                   // signed in: the Manual procedure's first screen
                 "viewManual:1:0",                   // empty and unknown ROM ID: refused, still there
                 "viewVINSearch:2:0",                // known ROM ID: on to VIN Search
+                "viewVINSearch:2:0",                // Next with no VIN: refused, still there
                 "viewSystem:3:0",                   // vehicle found: the system and its symptoms
                 "viewFinish,viewConvertor:5:0",     // event set up, Finish, OK: the Convertor; the Auto bar untouched
                 "viewFinish,viewConvertor:5:0",     // recorded data converted
@@ -65,7 +67,7 @@ namespace SmartDLogger.Tests
             Assert.Equal("G4FCR01", StaticClassUtility.m_sECUROMID);
             Assert.Equal(StaticClassUtility.m_sProjectName, Path.GetFileName(projects.Single()));
             Assert.Equal(Path.Combine(dataFolder, StaticClassUtility.m_sProjectName, "RecordData"), recordFolder);
-            Assert.StartsWith(Path.Combine(dataFolder, StaticClassUtility.m_sProjectName), messages[3]);
+            Assert.StartsWith(Path.Combine(dataFolder, StaticClassUtility.m_sProjectName), messages[4]);
             Assert.Contains("FILE=DATA0001.GDR 8\nrecorded\n", converted);
             Assert.Equal(3, recorded.Length);   // the recorded file put there, CONFIG.DAT and the event file
             Assert.Contains("CONFIG.DAT", recorded);

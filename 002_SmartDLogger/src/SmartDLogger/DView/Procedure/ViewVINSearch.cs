@@ -284,7 +284,7 @@ namespace SmartDLogger.DView.Procedure
         {
             // Next skips the lookup only while the box holds exactly the VIN from the last
             // successful search; any edit reruns the search, whose success also advances.
-            if (textBoxVIN.Text.Equals(StaticClassUtility.m_sVIN))
+            if (!string.IsNullOrEmpty(StaticClassUtility.m_sVIN) && textBoxVIN.Text.Equals(StaticClassUtility.m_sVIN))
             {
                 FormMain dloggerForm = this.ParentForm as FormMain;
                 dloggerForm.SetNextProcedure();
