@@ -860,12 +860,12 @@ namespace PriraVikLiveUpdate
         /// <summary>
         /// 압축파일의 압축안된 파일 크기를 얻는다
         /// </summary>
-        /// <param name="GetZipFileSize">압축파일명</param>
+        /// <param name="strZipFilePath">압축파일명</param>
         /// <returns>압축파일의 전체 크기</returns>
-        public int GetFileSizeInZipFile(string GetZipFileSize)
+        public int GetFileSizeInZipFile(string strZipFilePath)
         {
-            int GetFileSize = 0;
-            using (FileStream fsInput = new FileStream(GetZipFileSize, FileMode.Open))
+            int nFileSize = 0;
+            using (FileStream fsInput = new FileStream(strZipFilePath, FileMode.Open))
             using (ZipInputStream zipInStream = new ZipInputStream(fsInput))
             {
                 while (true)
@@ -875,12 +875,12 @@ namespace PriraVikLiveUpdate
                     if (entry == null)
                         break;
 
-                    GetFileSize += (int)entry.Size;
+                    nFileSize += (int)entry.Size;
                 }
             }
 
 
-            return GetFileSize;
+            return nFileSize;
         }
 
         /// <summary>
