@@ -1098,7 +1098,7 @@ namespace PriraVikLiveUpdate
             bool bResult = false;
 
             // 수정된 ini 파일로 덮어개우기 위해 사용
-            string strSkipFile = strProcess + "Info.ini";
+            string strIniFile = strProcess + "Info.ini";
 
             try
             {
@@ -1107,7 +1107,7 @@ namespace PriraVikLiveUpdate
                 foreach (FileInfo fileinfo in sourceFileInfo)
                 {
                     // ini 파일일 경우만 복사
-                    if (fileinfo.Name.Equals(strSkipFile))
+                    if (fileinfo.Name.Equals(strIniFile))
                     {
                         fileinfo.CopyTo(destDirectory.FullName + "\\" + fileinfo.Name, true);
 
