@@ -476,10 +476,7 @@ namespace PriraVikLiveUpdate
         {
             bool bResult = false;
             string strProcessName = m_strArgument[0] + @"^" + m_strArgument[2];
-            StringBuilder builder = new StringBuilder();
-            builder.Append(strProcessName);
-            string szProcess = builder.ToString();
-            string[] words = szProcess.Split('^');
+            string[] words = strProcessName.Split('^');
 
             try
             {
