@@ -31,7 +31,7 @@ namespace SmartDLogger.Tests
 
         static string Ini(string file, string section, string key)
         {
-            return DUtility.CoreManager.StaticClassUtility.IniFileRW(Path.Combine(Root, file), section, key, "", 1);
+            return DUtility.CoreManager.StaticClassUtility.IniFileRW(Path.Combine(Root, file), section, key, "", DUtility.CoreManager.StaticClassUtility.INIMODE_READ);
         }
 
         [Fact]

@@ -483,7 +483,7 @@ namespace SmartDLogger.DForm
 
             if (File.Exists(iniFilePath)) 
             { 
-                clientVersion = StaticClassUtility.IniFileRW(iniFilePath, "VersionInfo", "ProductVersion", string.Empty, 0x01); 
+                clientVersion = StaticClassUtility.IniFileRW(iniFilePath, "VersionInfo", "ProductVersion", string.Empty, StaticClassUtility.INIMODE_READ); 
             }
             else 
             { 

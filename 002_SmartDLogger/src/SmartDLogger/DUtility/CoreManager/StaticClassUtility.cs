@@ -41,7 +41,7 @@ namespace SmartDLogger.DUtility.CoreManager
 		public static extern long WritePrivateProfileString(string SectionName, string KeyName, string WriteKey, string FilePath);
 
 		/// <summary>
-		/// These values must match the literal case labels in IniFileRW.
+		/// The modes of IniFileRW.
 		/// </summary>
 		public const int INIMODE_READ = 1;
 		public const int INIMODE_WRITE = 2;
@@ -223,18 +223,18 @@ namespace SmartDLogger.DUtility.CoreManager
 			int InicMode = iniMode;
 			switch(InicMode)
 			{
-				case 1: // 읽기모드
+				case INIMODE_READ: // 읽기모드
 					// A missing section or key returns the empty default. Names are upper-cased on
 					// both read and write, so callers may pass any case.
 					GetPrivateProfileString(SectionName.ToUpper(), Key.ToUpper(), "", ReturnKey, (uint)1024, fileName);
 					KeyVal = Marshal.PtrToStringAnsi(ReturnKey);
 					Marshal.FreeCoTaskMem(ReturnKey);
 					break;
-				case 2: // 쓰기 모드
+				case INIMODE_WRITE: // 쓰기 모드
 					WritePrivateProfileString(SectionName.ToUpper(), Key.ToUpper(), WriteKey, fileName);
 					KeyVal = null;
 					break;
-				case 3: // 한 로우 지움.
+				case INIMODE_DELETESECTION: // 한 로우 지움.
 					// A null key deletes the whole section.
 					WritePrivateProfileString(SectionName.ToUpper(), null, null, fileName);
 					KeyVal = null;

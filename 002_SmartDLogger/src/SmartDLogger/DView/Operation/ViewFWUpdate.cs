@@ -963,11 +963,11 @@ namespace SmartDLogger.DView.Operation
             switch (firmwareUpdateType)
             {
                 case FWUpdateType.Main:
-                    version = StaticClassUtility.IniFileRW(f1, "VersionInfo", "CVCI_MAIN", string.Empty, 1);
+                    version = StaticClassUtility.IniFileRW(f1, "VersionInfo", "CVCI_MAIN", string.Empty, StaticClassUtility.INIMODE_READ);
                     fileName = Application.StartupPath + @"\Firmware\InsideH v" + version + ".hex";
                     break;
                 case FWUpdateType.Comm:
-                    version = StaticClassUtility.IniFileRW(f1, "VersionInfo", "CVCI_COMM", string.Empty, 1);
+                    version = StaticClassUtility.IniFileRW(f1, "VersionInfo", "CVCI_COMM", string.Empty, StaticClassUtility.INIMODE_READ);
                     fileName = Application.StartupPath + @"\Firmware\InsideS v" + version + ".hex";
                     break;
             }

@@ -1744,7 +1744,7 @@ namespace SmartDLogger.DView.Operation
                                                 , section
                                                 , key.ToString()
                                                 , value
-                                                , 2);
+                                                , StaticClassUtility.INIMODE_WRITE);
         }
 
         /// <summary>
@@ -1758,7 +1758,7 @@ namespace SmartDLogger.DView.Operation
                                                                 , section
                                                                 , key.ToString()
                                                                 , string.Empty
-                                                                , 1);
+                                                                , StaticClassUtility.INIMODE_READ);
             if (string.IsNullOrEmpty(returnValue) == true)
             {
                 returnValue = defaultValue;
