@@ -456,7 +456,7 @@ namespace SmartDLogger.DUtility.CoreManager
                     return false;
                 }
 
-                nECUProtocol = 6;
+                nECUProtocol = CAN_PROTOCOL;
                 nECUItems = 0;
                 
                 using (StreamReader sr = new StreamReader(argsfilename, Encoding.Default))

@@ -876,7 +876,7 @@ namespace SmartDLogger.DUtility.CoreManager
 						// The 500 ms pause comes before the device command. Other module types
 						// skip the read and return the defaults.
 						Thread.Sleep(500);
-						argRetVal = GetECUInfoByOBDFromCompactVCI(strTempFileName, 0);			
+						argRetVal = GetECUInfoByOBDFromCompactVCI(strTempFileName, DLL_DIALOG_INVISIBLE);			
 						break;
 					default:
 						break;
@@ -919,7 +919,7 @@ namespace SmartDLogger.DUtility.CoreManager
 				{
 					case ModuleType.CompactVCI:
 						Thread.Sleep(500);
-						argRetVal = GetECUInfoByKWPFromCompactVCI(strTempFileName, 0);			
+						argRetVal = GetECUInfoByKWPFromCompactVCI(strTempFileName, DLL_DIALOG_INVISIBLE);			
 						break;
 					default:
 						break;
@@ -964,7 +964,7 @@ namespace SmartDLogger.DUtility.CoreManager
 				{
 					case ModuleType.CompactVCI:
 						Thread.Sleep(500);
-						argRetVal = GetECUInfoByKWPFromCompactVCIDiesel(strTempFileName, 0);
+						argRetVal = GetECUInfoByKWPFromCompactVCIDiesel(strTempFileName, DLL_DIALOG_INVISIBLE);
 						break;
 					default:
 						break;
@@ -1613,7 +1613,7 @@ namespace SmartDLogger.DUtility.CoreManager
             // GetCompactVCIInfo returning 0.
             CompactVCIConnectionTest(argCVCIPortNum.ToString(), StaticClassUtility.COMPACT_VCI_BAUDRATE);
              Thread.Sleep(500);
-			int argRetVal = GetCompactVCIInfo(argSerial, ref argMainVersion, ref argCommVersion, 0);
+			int argRetVal = GetCompactVCIInfo(argSerial, ref argMainVersion, ref argCommVersion, DLL_DIALOG_INVISIBLE);
 
 			if (argRetVal != 0)
 			{

@@ -968,7 +968,7 @@ namespace SmartDLogger.DView.Procedure {
 
             switch (moduleType) {
                 case ModuleType.CompactVCI:
-                    errorCode = StaticClassUtility.GetDTCbyOBDfromCompactVCI(outputPath, 0);
+                    errorCode = StaticClassUtility.GetDTCbyOBDfromCompactVCI(outputPath, StaticClassUtility.DLL_DIALOG_INVISIBLE);
                     break;
             }
             
@@ -1396,7 +1396,7 @@ namespace SmartDLogger.DView.Procedure {
             Thread.Sleep(500);
 
             int errCode 
-                = StaticClassUtility.SendFiletoCompactVCI(path, 0);
+                = StaticClassUtility.SendFiletoCompactVCI(path, StaticClassUtility.DLL_DIALOG_INVISIBLE);
 
             if (errCode != 0) {
                 int errorCode = errCode;
