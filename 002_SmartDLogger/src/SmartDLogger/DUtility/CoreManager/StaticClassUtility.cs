@@ -220,13 +220,12 @@ namespace SmartDLogger.DUtility.CoreManager
 			// The 1024-byte buffer caps a read value at 1023 characters. The declaration uses the
 			// default ANSI marshaling, so the buffer is read back with PtrToStringAnsi.
 			ReturnKey = Marshal.AllocCoTaskMem(1024);   // 포인터에 메모리 할당
-			int InicMode = iniMode;
-			switch(InicMode)
+			switch(iniMode)
 			{
 				case INIMODE_READ: // 읽기모드
 					// A missing section or key returns the empty default. Names are upper-cased on
 					// both read and write, so callers may pass any case.
-					GetPrivateProfileString(SectionName.ToUpper(), Key.ToUpper(), "", ReturnKey, (uint)1024, fileName);
+					GetPrivateProfileString(SectionName.ToUpper(), Key.ToUpper(), "", ReturnKey, 1024, fileName);
 					KeyVal = Marshal.PtrToStringAnsi(ReturnKey);
 					Marshal.FreeCoTaskMem(ReturnKey);
 					break;
@@ -390,9 +389,7 @@ namespace SmartDLogger.DUtility.CoreManager
 
 			FileInfo fi = new FileInfo(strSrcFile);
 
-			string strRetVal = fi.Name.ToString();
-
-			return strRetVal;
+			return fi.Name;
 		}//GetFileNameWithoutDirectory
 
 		#region 암호화, 복호화
@@ -1646,11 +1643,11 @@ namespace SmartDLogger.DUtility.CoreManager
 			FWUpdateType updateType  = FWUpdateType.None;
 			
 			// FirmwareInfo 이용.			
-			string xmlPath          = Path.Combine(Application.StartupPath, FIRMWARE_INFO_INI_FILE_NAME);
-			string mainVersion      = StaticClassUtility.IniFileRW(xmlPath, FIRMWARE_SECTION_VERSION, FIRMWARE_ITEM_CVCI_MAIN, string.Empty, StaticClassUtility.INIMODE_READ);
-			string commVersion      = StaticClassUtility.IniFileRW(xmlPath, FIRMWARE_SECTION_VERSION, FIRMWARE_ITEM_CVCI_COMM, string.Empty, StaticClassUtility.INIMODE_READ);
-			string triggerVersion   = StaticClassUtility.IniFileRW(xmlPath, FIRMWARE_SECTION_VERSION, FIRMWARE_ITEM_CVCI_TRIGGER, string.Empty, StaticClassUtility.INIMODE_READ);
-			string triggerPopupType = StaticClassUtility.IniFileRW(xmlPath, FIRMWARE_SECTION_POPUP, FIRMWARE_ITEM_POPUP_TRIGGER, string.Empty, StaticClassUtility.INIMODE_READ);
+			string iniPath          = Path.Combine(Application.StartupPath, FIRMWARE_INFO_INI_FILE_NAME);
+			string mainVersion      = StaticClassUtility.IniFileRW(iniPath, FIRMWARE_SECTION_VERSION, FIRMWARE_ITEM_CVCI_MAIN, string.Empty, StaticClassUtility.INIMODE_READ);
+			string commVersion      = StaticClassUtility.IniFileRW(iniPath, FIRMWARE_SECTION_VERSION, FIRMWARE_ITEM_CVCI_COMM, string.Empty, StaticClassUtility.INIMODE_READ);
+			string triggerVersion   = StaticClassUtility.IniFileRW(iniPath, FIRMWARE_SECTION_VERSION, FIRMWARE_ITEM_CVCI_TRIGGER, string.Empty, StaticClassUtility.INIMODE_READ);
+			string triggerPopupType = StaticClassUtility.IniFileRW(iniPath, FIRMWARE_SECTION_POPUP, FIRMWARE_ITEM_POPUP_TRIGGER, string.Empty, StaticClassUtility.INIMODE_READ);
 
 			// A missing entry counts as version "0", so the device is never reported as older than
 			// the file.
@@ -1711,10 +1708,10 @@ namespace SmartDLogger.DUtility.CoreManager
 					}
 				case ModuleType.Trigger:
 					{
-						string href = firmwareUpdateInfo.CurrentTriggerVersion;
+						string currentTriggerVersion = firmwareUpdateInfo.CurrentTriggerVersion;
 						// This branch has no catch. An unparsable trigger version throws out of
 						// the method.
-						double cTriggerVersion = Convert.ToDouble(href);
+						double cTriggerVersion = Convert.ToDouble(currentTriggerVersion);
 						double lTriggerVersion = Convert.ToDouble(triggerVersion);
 
 						if (lTriggerVersion > cTriggerVersion)
@@ -1862,17 +1859,17 @@ namespace SmartDLogger.DUtility.CoreManager
 
 		#region Language resource
 
-		public static int GetSelectedIndex(ComboBox cbSkinTheme, string skinTheme)
+		public static int GetSelectedIndex(ComboBox comboBox, string displayText)
 		{
 			// Returns -1 when nothing matches. Every item must be an ItemDisplayValue, or the cast
 			// throws.
 			int selectedIndex    = -1;
-			int count            = cbSkinTheme.Items.Count;
+			int count            = comboBox.Items.Count;
 
 			for (int i = 0; i < count; i++)
 			{
-				string argItemName = Convert.ToString(((ItemDisplayValue)cbSkinTheme.Items[i]).Display);
-				if (argItemName == skinTheme)
+				string argItemName = ((ItemDisplayValue)comboBox.Items[i]).Display;
+				if (argItemName == displayText)
 				{
 					selectedIndex = i;
 					break;
@@ -2207,10 +2204,7 @@ namespace SmartDLogger.DUtility.CoreManager
 
 		public static string GetDateTimeStemp()
 		{
-			string stemp               = string.Empty;
-			stemp                      = DateTime.Now.ToString("yyyyMMddhhmmss");
-
-			return stemp;
+			return DateTime.Now.ToString("yyyyMMddhhmmss");
 		}
 
 		/// <summary>
