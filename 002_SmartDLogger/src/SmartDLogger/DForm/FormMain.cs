@@ -495,14 +495,14 @@ namespace SmartDLogger.DForm
 
         private void UpdateUpdater()
         {
-            string clientVersion = string.Empty;
+            string downloadUrl = string.Empty;
             string updateFileName = "PriraVikLiveUpdate.exe";
             string downloadFilePath = Application.StartupPath + "\\" + updateFileName;
 
             if (!File.Exists(downloadFilePath))
             {
-                clientVersion = SmartDLogger.Properties.Resources.UpdaterDownUrl;
-                StaticClassUtility.DownloadFile(clientVersion, downloadFilePath);
+                downloadUrl = SmartDLogger.Properties.Resources.UpdaterDownUrl;
+                StaticClassUtility.DownloadFile(downloadUrl, downloadFilePath);
             }
             else
             {
@@ -516,8 +516,8 @@ namespace SmartDLogger.DForm
 
                     if (!latestUpaterVersion.Equals("FALSE"))
                     {
-                        clientVersion = latestUpaterVersion;
-                        StaticClassUtility.DownloadFile(clientVersion, downloadFilePath);
+                        downloadUrl = latestUpaterVersion;
+                        StaticClassUtility.DownloadFile(downloadUrl, downloadFilePath);
                     }
                 }
                 catch (Exception ex)

@@ -385,7 +385,7 @@ namespace SmartDLogger.DUtility.CoreManager
         private void SetDAQListInfo()
         {
             //Key - ASCII
-            char cIndex = (char)'A';
+            char cIndex = 'A';
             int nIndex = Convert.ToInt32(cIndex);
 
             for (int i = 0; i < _daqList.Count; i++)

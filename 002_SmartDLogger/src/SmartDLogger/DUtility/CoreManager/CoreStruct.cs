@@ -47,8 +47,7 @@ namespace SmartDLogger.DUtility.CoreManager
         {
             // Gives "CCP(2.1)" for name "CCP" and version "2.1"; a null version formats as empty,
             // giving "CCP()".
-            string name = string.Format("{0}({1})", this.protocolName, this.ProtocolVersion);
-            return name;
+            return string.Format("{0}({1})", this.protocolName, this.ProtocolVersion);
         }
     }
 
