@@ -115,12 +115,12 @@ namespace SmartDLogger.DDataSet {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.x = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Combine(this.x, value)));
+                    this.TCU_MeasurementRowChangingEvent = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Combine(this.TCU_MeasurementRowChangingEvent, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.x = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Remove(this.x, value)));
+                    this.TCU_MeasurementRowChangingEvent = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Remove(this.TCU_MeasurementRowChangingEvent, value)));
                 }
             }
 
@@ -128,12 +128,12 @@ namespace SmartDLogger.DDataSet {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.y = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Combine(this.y, value)));
+                    this.TCU_MeasurementRowChangedEvent = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Combine(this.TCU_MeasurementRowChangedEvent, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.y = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Remove(this.y, value)));
+                    this.TCU_MeasurementRowChangedEvent = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Remove(this.TCU_MeasurementRowChangedEvent, value)));
                 }
             }
 
@@ -141,12 +141,12 @@ namespace SmartDLogger.DDataSet {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.z = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Combine(this.z, value)));
+                    this.TCU_MeasurementRowDeletingEvent = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Combine(this.TCU_MeasurementRowDeletingEvent, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.z = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Remove(this.z, value)));
+                    this.TCU_MeasurementRowDeletingEvent = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Remove(this.TCU_MeasurementRowDeletingEvent, value)));
                 }
             }
 
@@ -154,12 +154,12 @@ namespace SmartDLogger.DDataSet {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aa = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Combine(this.aa, value)));
+                    this.TCU_MeasurementRowDeletedEvent = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Combine(this.TCU_MeasurementRowDeletedEvent, value)));
                 }
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aa = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Remove(this.aa, value)));
+                    this.TCU_MeasurementRowDeletedEvent = ((TCU_MeasurementRowChangeEventHandler)(global::System.Delegate.Remove(this.TCU_MeasurementRowDeletedEvent, value)));
                 }
             }
 
@@ -306,32 +306,32 @@ namespace SmartDLogger.DDataSet {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.y != null)) {
-                    this.y(this, new TCU_MeasurementRowChangeEvent(((TCU_MeasurementRow)(e.Row)), e.Action));
+                if ((this.TCU_MeasurementRowChangedEvent != null)) {
+                    this.TCU_MeasurementRowChangedEvent(this, new TCU_MeasurementRowChangeEvent(((TCU_MeasurementRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.x != null)) {
-                    this.x(this, new TCU_MeasurementRowChangeEvent(((TCU_MeasurementRow)(e.Row)), e.Action));
+                if ((this.TCU_MeasurementRowChangingEvent != null)) {
+                    this.TCU_MeasurementRowChangingEvent(this, new TCU_MeasurementRowChangeEvent(((TCU_MeasurementRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.aa != null)) {
-                    this.aa(this, new TCU_MeasurementRowChangeEvent(((TCU_MeasurementRow)(e.Row)), e.Action));
+                if ((this.TCU_MeasurementRowDeletedEvent != null)) {
+                    this.TCU_MeasurementRowDeletedEvent(this, new TCU_MeasurementRowChangeEvent(((TCU_MeasurementRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.z != null)) {
-                    this.z(this, new TCU_MeasurementRowChangeEvent(((TCU_MeasurementRow)(e.Row)), e.Action));
+                if ((this.TCU_MeasurementRowDeletingEvent != null)) {
+                    this.TCU_MeasurementRowDeletingEvent(this, new TCU_MeasurementRowChangeEvent(((TCU_MeasurementRow)(e.Row)), e.Action));
                 }
             }
 

@@ -126,13 +126,13 @@ namespace SmartDLogger.DDataSet {
 
             private global::System.Data.DataColumn columnKor_Description;
 
-            private TCU_MeasurementRowChangeEventHandler x;
+            private TCU_MeasurementRowChangeEventHandler TCU_MeasurementRowChangingEvent;
 
-            private TCU_MeasurementRowChangeEventHandler y;
+            private TCU_MeasurementRowChangeEventHandler TCU_MeasurementRowChangedEvent;
 
-            private TCU_MeasurementRowChangeEventHandler z;
+            private TCU_MeasurementRowChangeEventHandler TCU_MeasurementRowDeletingEvent;
 
-            private TCU_MeasurementRowChangeEventHandler aa;
+            private TCU_MeasurementRowChangeEventHandler TCU_MeasurementRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TCU_MeasurementDataTable() {
