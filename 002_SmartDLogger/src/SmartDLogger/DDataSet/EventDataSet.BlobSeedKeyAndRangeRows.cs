@@ -770,7 +770,7 @@ namespace SmartDLogger.DDataSet {
         }
         
         /// <summary>
-        ///Represents the strongly named DataRow class.
+        ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ECU_MeasurementRowChangeEvent : global::System.EventArgs {
@@ -801,7 +801,7 @@ namespace SmartDLogger.DDataSet {
         }
         
         /// <summary>
-        ///Represents the strongly named DataRow class.
+        ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ECU_Compu_methodRowChangeEvent : global::System.EventArgs {
@@ -832,7 +832,7 @@ namespace SmartDLogger.DDataSet {
         }
         
         /// <summary>
-        ///Represents the strongly named DataRow class.
+        ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class ECU_Compu_tabRowChangeEvent : global::System.EventArgs {
@@ -863,7 +863,7 @@ namespace SmartDLogger.DDataSet {
         }
         
         /// <summary>
-        ///Represents the strongly named DataRow class.
+        ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ECU_Compu_vtabRowChangeEvent : global::System.EventArgs {

@@ -992,8 +992,8 @@ namespace SmartDLogger.DDataSet {
         public partial class TriggerGroupOperatorRow : global::System.Data.DataRow {
             
             /// <summary>
-            /// This row type exposes only identName and Signal. It has no Is…Null helpers, so a
-            /// read of a DBNull cell can only be caught as StrongTypingException.
+            /// identName and Signal are declared here; the other columns and the Is…Null and
+            /// Set…Null pairs are in the class's other part.
             /// </summary>
             private TriggerGroupOperatorDataTable tableTriggerGroupOperator;
             
@@ -1008,8 +1008,8 @@ namespace SmartDLogger.DDataSet {
             }
             
             /// <summary>
-            /// This getter has no null check to pair with it. Reading it while the cell holds
-            /// DBNull throws StrongTypingException.
+            /// Reading it while the cell holds DBNull throws StrongTypingException; check
+            /// IsidentNameNull first.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string identName {
@@ -1027,8 +1027,8 @@ namespace SmartDLogger.DDataSet {
             }
             
             /// <summary>
-            /// Reading this property while the cell holds DBNull throws StrongTypingException. No
-            /// IsSignalNull method is declared for this row.
+            /// Reading this property while the cell holds DBNull throws StrongTypingException; check
+            /// IsSignalNull first.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Signal {

@@ -228,7 +228,7 @@ namespace SmartDLogger.DDataSet {
         }
 
         /// <summary>
-        /// Builds the empty schema: data set name, namespace and the 22 typed tables, ECU and TCU
+        /// Builds the empty schema: data set name, namespace and the 25 typed tables, ECU and TCU
         /// variants included. No relations or constraints between the tables are created here.
         /// EnforceConstraints is still on, so the per-table constraints are checked on load.
         /// </summary>
