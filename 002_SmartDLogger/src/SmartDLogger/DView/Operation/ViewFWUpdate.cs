@@ -24,7 +24,7 @@ namespace SmartDLogger.DView.Operation
         /// offsets 0, 4, 8 and 12, followed by the message buffer at 16. With the default ANSI char
         /// set the struct is 16 + 256 = 272 bytes. Moving or resizing any field shifts every value
         /// GetChkStatus fills in. Sequential gives the same offsets; Mono passes an Explicit struct
-        /// unmarshalled (dotnet/runtime#65695), so the 272 bytes would overrun its 24.
+        /// holding a string unmarshalled, so the 272 bytes would overrun its 24.
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
         private struct DOWNLOAD_STATUS
@@ -446,7 +446,7 @@ namespace SmartDLogger.DView.Operation
             int result = StartDownLoad(nMode, nPort, nBaudRate, fileName, varStrbConnErrMsg);
             // A non-zero return is an error code from the table above. It is translated by
             // GetErrorDescription, and StopDownload is called on this path too.
-            if (result != 0)
+            if (result != NO_ERROR_CODE)
             {
                 StopDownload();
                 unitResult.DialogMessage = GetErrorDescription(result);
@@ -483,7 +483,7 @@ namespace SmartDLogger.DView.Operation
                     {
                         if (stOperationStatus.nMode == 0)
                         {
-                            if (stOperationStatus.nErrorCode != 0)
+                            if (stOperationStatus.nErrorCode != NO_ERROR_CODE)
                             {
                                 // The native message is preferred. When it is empty, the text from
                                 // the error-code table is used instead.
@@ -554,8 +554,8 @@ namespace SmartDLogger.DView.Operation
             unitResult.DialogMessage = message;
             unitResult.DialogType = DialogType.Confirmation;
             unitResult.DialogButton = DialogButton.OkCancel;
-            FormMessage message2 = new FormMessage(unitResult);
-            unitResult.DialogResult = message2.ShowDialog();
+            FormMessage formMessage = new FormMessage(unitResult);
+            unitResult.DialogResult = formMessage.ShowDialog();
             unitResult.IsResult = unitResult.DialogResult == DialogResult.OK;
             return unitResult;
         }
@@ -574,12 +574,12 @@ namespace SmartDLogger.DView.Operation
 
             firmwareUpdateInfo = StaticClassUtility.GetFWUpdateType(firmwareUpdateInfo);
             FWUpdateType firmwareUpdateType = firmwareUpdateInfo.FWUpdateType;
-            ModuleType ModuleType = firmwareUpdateInfo.ModuleType;
+            ModuleType moduleType = firmwareUpdateInfo.ModuleType;
 
             if (firmwareUpdateType == FWUpdateType.Newest)
             {
                 SetCurrentVersionInfo(firmwareUpdateInfo);
-                switch (ModuleType)
+                switch (moduleType)
                 {
                     case ModuleType.CompactVCI:
                         message = Properties.Settings.Default.VIEW_FWUPDATE_MESSAGE_CVCINewest;
@@ -958,16 +958,16 @@ namespace SmartDLogger.DView.Operation
             string path = string.Empty;
             string version = string.Empty;
             string fileName = string.Empty;
-            string f1 = Application.StartupPath + @"\FirmwareInfo.ini";
+            string firmwareInfoIniPath = Application.StartupPath + @"\FirmwareInfo.ini";
 
             switch (firmwareUpdateType)
             {
                 case FWUpdateType.Main:
-                    version = StaticClassUtility.IniFileRW(f1, "VersionInfo", "CVCI_MAIN", string.Empty, StaticClassUtility.INIMODE_READ);
+                    version = StaticClassUtility.IniFileRW(firmwareInfoIniPath, "VersionInfo", "CVCI_MAIN", string.Empty, StaticClassUtility.INIMODE_READ);
                     fileName = Application.StartupPath + @"\Firmware\InsideH v" + version + ".hex";
                     break;
                 case FWUpdateType.Comm:
-                    version = StaticClassUtility.IniFileRW(f1, "VersionInfo", "CVCI_COMM", string.Empty, StaticClassUtility.INIMODE_READ);
+                    version = StaticClassUtility.IniFileRW(firmwareInfoIniPath, "VersionInfo", "CVCI_COMM", string.Empty, StaticClassUtility.INIMODE_READ);
                     fileName = Application.StartupPath + @"\Firmware\InsideS v" + version + ".hex";
                     break;
             }
