@@ -62,12 +62,12 @@ namespace SmartDLogger.DView.Procedure {
             _IsShow2ChView = false;
             labelStatus.Visible = false;
 
-            // Sized by the enum's name count. The tick handler reads only indexes 1 to 3, for
-            // create, validate and send.
+            // Sized by the enum's name count. The tick handler reads only the create, validate
+            // and send entries.
             _subStateMessage = new string[Enum.GetNames(typeof(EventSubState)).Length];
-            _subStateMessage[1] = "Create Event";
-            _subStateMessage[2] = "Validate Event";
-            _subStateMessage[3] = "Send Event";
+            _subStateMessage[(int)EventSubState.CREATE_EVENT_FILE] = "Create Event";
+            _subStateMessage[(int)EventSubState.VALIDATE_EVENT_FILE] = "Validate Event";
+            _subStateMessage[(int)EventSubState.SEND_EVENT_FILE] = "Send Event";
             
         }
 
@@ -173,7 +173,7 @@ namespace SmartDLogger.DView.Procedure {
                 this.Refresh();
                 // Refresh paints the completed graphic first. The sleep then holds it on screen
                 // for 1.5 seconds, blocking the UI thread, before the next step.
-                Thread.Sleep(1500);
+                Thread.Sleep(StaticClassUtility.AUTO_NEXT_DELAY_TIME);
 
                 main.SetNextProcedure();
 
@@ -465,7 +465,7 @@ namespace SmartDLogger.DView.Procedure {
 
         private Dictionary<string, string> GetPIDListFromCCPConnectionTest(CCPConnectionInfo ccpInfo) {
             Thread.Sleep(500);
-            Dictionary<string, string> romidList = new Dictionary<string, string>();
+            Dictionary<string, string> pidList = new Dictionary<string, string>();
 
             string ccpInfoTempFile = Path.Combine(StaticClassUtility.GetTempPath(), "CCPInfo.log");
 
@@ -490,7 +490,7 @@ namespace SmartDLogger.DView.Procedure {
                                                                             ccpInfo.DAQList.Count,
                                                                             ccpInfoTempFile,
                                                                             ccpInfo.SeedKey,
-                                                                            0);
+                                                                            StaticClassUtility.DLL_DIALOG_INVISIBLE);
 
             if (errCode == 0) {
                 List<string> lines = this.ReadInfoFile(ccpInfoTempFile);
@@ -506,21 +506,21 @@ namespace SmartDLogger.DView.Procedure {
                         // Takes the two characters that end two places before the line's end and
                         // prefixes "0x". "12ABCD" gives "0xAB". Every value line must hold at
                         // least four characters, or Substring throws.
-                        string romid = string.Format("0x{0}", value.Substring(value.Length - 4, 2));
+                        string pid = string.Format("0x{0}", value.Substring(value.Length - 4, 2));
 
                         // Keys are the running count "0", "1", …, in file order, not the DAQ
                         // numbers.
-                        romidList.Add(idx.ToString(), romid);
+                        pidList.Add(idx.ToString(), pid);
                         idx++;
                     }
                 }
             }
 
-            return romidList;
+            return pidList;
         }
 
         private Dictionary<string, string> GetECURomIDs(string[] ecuTypeList) {
-            Dictionary<string, string> pidList = new Dictionary<string, string>();
+            Dictionary<string, string> romidList = new Dictionary<string, string>();
 
             for (int i = 0; i < ecuTypeList.Length; i++) {
                 string ecuType = ecuTypeList[i];
@@ -530,10 +530,10 @@ namespace SmartDLogger.DView.Procedure {
                 if (ecuType.Equals("NONE")) {
                     continue;
                 } else if (ecuType.Equals("ECU")) {
-                    pidList.Add("ECU", StaticClassUtility.m_sECUROMID);
+                    romidList.Add("ECU", StaticClassUtility.m_sECUROMID);
                     continue;
                 } else if (ecuType.Equals("PCU")) {
-                    pidList.Add("PCU", StaticClassUtility.m_sECUROMID);
+                    romidList.Add("PCU", StaticClassUtility.m_sECUROMID);
                     continue;
                 }
 
@@ -547,7 +547,7 @@ namespace SmartDLogger.DView.Procedure {
 
                 try {
                     errorCode = StaticClassUtility.GetECUIDByKWPFromCompactVCI(info.RequestCANID, info.ResponseCANID,
-                                                                                info.ResopnseFilter, tempFilePath, 0);
+                                                                                info.ResopnseFilter, tempFilePath, StaticClassUtility.DLL_DIALOG_INVISIBLE);
 
                 } catch (Exception) {
                 }
@@ -556,11 +556,11 @@ namespace SmartDLogger.DView.Procedure {
                     ECUInfoByKWP ecu = new ECUInfoByKWP();
                     ecu = GetECUIDFromFile(tempFilePath);
                     // Dictionary.Add throws if the list names the same ECU twice.
-                    pidList.Add(ecuType, ecu.ResponseData);
+                    romidList.Add(ecuType, ecu.ResponseData);
                 }
             }
 
-            return pidList;
+            return romidList;
         }
 
         private ECUInfoByKWP GetECUIDFromFile(string ecuInfoTempFile) {
@@ -980,7 +980,7 @@ namespace SmartDLogger.DView.Procedure {
             } else {
                 List<string> source = new List<string>();
                 source = ReadInfoFile(outputPath);
-                List<string> dtcCode = ShowDTCCode(source);
+                List<string> dtcCode = GetDTCCodeList(source);
                 result.IsResult = true;
                 result.StringListValue = dtcCode;
             }
@@ -990,7 +990,7 @@ namespace SmartDLogger.DView.Procedure {
 
         #region Utility
 
-        private List<string> ShowDTCCode(List<string> dtcCodeList) {
+        private List<string> GetDTCCodeList(List<string> dtcCodeList) {
             List<string> dtc = new List<string>();
 
             // 출력 데이터 수가 6개 미만이면 리턴
@@ -1010,32 +1010,28 @@ namespace SmartDLogger.DView.Procedure {
                 // "No Data" entry adds nothing.
                 string[] data = shot0x03.Split(',');
                 foreach (string d in data) {
-                    string temp = string.Format("S:{0}", d);
-                    dtc.Add(temp);
+                    dtc.Add(string.Format("S:{0}", d));
                 }
             }
 
             if (!permanent0x03.Equals("No Data")) {
                 string[] data = permanent0x03.Split(',');
                 foreach (string d in data) {
-                    string temp = string.Format("S:{0}", d);
-                    dtc.Add(temp);
+                    dtc.Add(string.Format("S:{0}", d));
                 }
             }
 
             if (!shot0x07.Equals("No Data")) {
                 string[] data = shot0x07.Split(',');
                 foreach (string d in data) {
-                    string temp = string.Format("P:{0}", d);
-                    dtc.Add(temp);
+                    dtc.Add(string.Format("P:{0}", d));
                 }
             }
 
             if (!permanent0x07.Equals("No Data")) {
                 string[] data = permanent0x07.Split(',');
                 foreach (string d in data) {
-                    string temp = string.Format("P:{0}", d);
-                    dtc.Add(temp);
+                    dtc.Add(string.Format("P:{0}", d));
                 }
             }
 
@@ -1306,7 +1302,7 @@ namespace SmartDLogger.DView.Procedure {
 
         private void bgwCUbiSOff_DoWork(Object sender, DoWorkEventArgs e) {
             try {
-                StaticClassUtility.OffCUbiSByCompactVCI(0);
+                StaticClassUtility.OffCUbiSByCompactVCI(StaticClassUtility.DLL_DIALOG_INVISIBLE);
             } catch (Exception ex) {
                 Console.WriteLine(ex.Message);
             }
@@ -1399,9 +1395,7 @@ namespace SmartDLogger.DView.Procedure {
                 = StaticClassUtility.SendFiletoCompactVCI(path, StaticClassUtility.DLL_DIALOG_INVISIBLE);
 
             if (errCode != 0) {
-                int errorCode = errCode;
-
-                switch (errorCode) {
+                switch (errCode) {
                     case 0x2000:
                         message = Settings.Default.ViEW_EVENT_MESSAGE_SDCardNoneError;
                         break;
@@ -1476,9 +1470,9 @@ namespace SmartDLogger.DView.Procedure {
             }
 
             if (StaticClassUtility.m_eRunType == RunType.Auto) {
-                main.SetProgressStatus(StaticClassUtility.m_eRunType, 6);
+                main.SetProgressStatus(StaticClassUtility.m_eRunType, (int)Operation.RUN_IY);
             } else {
-                main.SetProgressStatus(StaticClassUtility.m_eRunType, 3);
+                main.SetProgressStatus(StaticClassUtility.m_eRunType, (int)Operation.SYSTEM);
             }
             // Next stays disabled after going back until something enables it again.
             DesableNextButon();
@@ -1645,24 +1639,24 @@ namespace SmartDLogger.DView.Procedure {
             switch (language) {
                 case Language.English:
                     StaticClassUtility.SetFont(language, 25, FontStyle.Regular, new Point(45,5), labelTitle, "Event Setup");
-                    _subStateMessage[1] = "Create Event";
-                    _subStateMessage[2] = "Validate Event";
-                    _subStateMessage[3] = "Send Event";
+                    _subStateMessage[(int)EventSubState.CREATE_EVENT_FILE] = "Create Event";
+                    _subStateMessage[(int)EventSubState.VALIDATE_EVENT_FILE] = "Validate Event";
+                    _subStateMessage[(int)EventSubState.SEND_EVENT_FILE] = "Send Event";
                     break;
 
                 case Language.中國語:
                     StaticClassUtility.SetFont(language, 23, FontStyle.Regular, new Point(45, 3), labelTitle, "许可文件设置");
                     // The Chinese setting keeps the English stage texts. Only the title changes.
-                    _subStateMessage[1] = "Create Event";
-                    _subStateMessage[2] = "Validate Event";
-                    _subStateMessage[3] = "Send Event";
+                    _subStateMessage[(int)EventSubState.CREATE_EVENT_FILE] = "Create Event";
+                    _subStateMessage[(int)EventSubState.VALIDATE_EVENT_FILE] = "Validate Event";
+                    _subStateMessage[(int)EventSubState.SEND_EVENT_FILE] = "Send Event";
                     break;
 
                 case Language.한국어:
                     StaticClassUtility.SetFont(language, 23, FontStyle.Regular, new Point(45, 1), labelTitle, "이벤트 셋업");
-                    _subStateMessage[1] = "이벤트 생성";
-                    _subStateMessage[2] = "이벤트 검증";
-                    _subStateMessage[3] = "이벤트 전송";
+                    _subStateMessage[(int)EventSubState.CREATE_EVENT_FILE] = "이벤트 생성";
+                    _subStateMessage[(int)EventSubState.VALIDATE_EVENT_FILE] = "이벤트 검증";
+                    _subStateMessage[(int)EventSubState.SEND_EVENT_FILE] = "이벤트 전송";
                     break;
             }
         }
@@ -1684,7 +1678,7 @@ namespace SmartDLogger.DView.Procedure {
                     }
                     labelStatus.Visible = true;
                     labelStatus.TextAlign = ContentAlignment.MiddleLeft;
-                    labelStatus.Text = _subStateMessage[1];
+                    labelStatus.Text = _subStateMessage[(int)EventSubState.CREATE_EVENT_FILE];
                     break;
 
                 case EventSubState.VALIDATE_EVENT_FILE:
@@ -1695,7 +1689,7 @@ namespace SmartDLogger.DView.Procedure {
                     }
                     labelStatus.Visible = true;
                     labelStatus.TextAlign = ContentAlignment.MiddleCenter;
-                    labelStatus.Text = _subStateMessage[2];
+                    labelStatus.Text = _subStateMessage[(int)EventSubState.VALIDATE_EVENT_FILE];
                     break;
 
                 case EventSubState.SEND_EVENT_FILE:
@@ -1706,7 +1700,7 @@ namespace SmartDLogger.DView.Procedure {
                     }
                     labelStatus.Visible = true;
                     labelStatus.TextAlign = ContentAlignment.MiddleRight;
-                    labelStatus.Text = _subStateMessage[3];
+                    labelStatus.Text = _subStateMessage[(int)EventSubState.SEND_EVENT_FILE];
                     break;
                 
                 case EventSubState.READY:
