@@ -1,7 +1,7 @@
 namespace SmartDLogger.DView.Procedure
 {
     /// <summary>
-    /// Progress steps ViewSystem passes to FormMain.SetProgressStatus (Auto bar 1-10, Manual 1-5).
+    /// Progress steps the procedure views pass to FormMain.SetProgressStatus (Auto bar 1-10, Manual 1-5).
     /// </summary>
     public enum Operation
     {

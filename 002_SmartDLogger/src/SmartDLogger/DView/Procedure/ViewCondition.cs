@@ -334,7 +334,7 @@ namespace SmartDLogger.DView.Procedure
                 // This blocks the UI thread. The Complete images were already painted by Refresh
                 // in SetGraphicDisplay, so they stay on screen for 1.5 s before the next procedure
                 // loads.
-                System.Threading.Thread.Sleep(1500);
+                System.Threading.Thread.Sleep(StaticClassUtility.AUTO_NEXT_DELAY_TIME);
 
                 this.SetNextProcedure();
             }
@@ -562,7 +562,7 @@ namespace SmartDLogger.DView.Procedure
             // The test is made at 115200 baud. A return of 0 means connected, and any other value
             // gives the Retry/Cancel caution dialog.
             System.Threading.Thread.Sleep(500);
-            int ret = StaticClassUtility.CompactVCIConnectionTest(StaticClassUtility.m_sCompactVCISerialPort, 115200);
+            int ret = StaticClassUtility.CompactVCIConnectionTest(StaticClassUtility.m_sCompactVCISerialPort, StaticClassUtility.COMPACT_VCI_BAUDRATE);
             if (ret != 0)
             {
                 result.DialogMessage = Settings.Default.VIEW_CONDITION_MESSAGE_CVCINotConnection;
@@ -649,8 +649,6 @@ namespace SmartDLogger.DView.Procedure
         /// </summary>
         private void bgwRTCSet_DoWork(object sender, DoWorkEventArgs e)
         {
-            ModuleType moduleType = (ModuleType)e.Argument;
-
             StaticClassUtility.SetRTCtoCompactVCI();
         }
 
@@ -669,11 +667,11 @@ namespace SmartDLogger.DView.Procedure
             // variant.
             if (moduleType == ModuleType.CompactVCI)
             {
-                StaticClassUtility.OffCUbiSByCompactVCI(0);
+                StaticClassUtility.OffCUbiSByCompactVCI(StaticClassUtility.DLL_DIALOG_INVISIBLE);
             }
             else
             {
-                StaticClassUtility.OffCUbiSByVCI(0);
+                StaticClassUtility.OffCUbiSByVCI(StaticClassUtility.DLL_DIALOG_INVISIBLE);
             }
         }
 

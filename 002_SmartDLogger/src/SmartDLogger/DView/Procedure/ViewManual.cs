@@ -285,14 +285,14 @@ namespace SmartDLogger.DView.Procedure
                         }
                         // A successful search must carry a DriveInfo in ObjectValue, or this cast
                         // throws.
-                        DriveInfo objectValue = (DriveInfo)result.ObjectValue;
-                        targetDirInfo = objectValue.RootDirectory;
+                        DriveInfo driveInfo = (DriveInfo)result.ObjectValue;
+                        targetDirInfo = driveInfo.RootDirectory;
                         // The card's root is cleared before it is used as the recording target. If
                         // clearing fails, no path is set and ROM ID and Next stay disabled.
                         UnitResult resultDelete = StaticClassUtility.GetResultDeleteSDCard(targetDirInfo);
                         if (resultDelete.IsResult)
                         {
-                            string sManualStorageDir = objectValue.RootDirectory.FullName;
+                            string sManualStorageDir = driveInfo.RootDirectory.FullName;
                             this.tbStorageDevice.Text = sManualStorageDir;
                             StaticClassUtility.m_sManualStorageDir = sManualStorageDir;
                             this.SetRomidButton(StaticClassUtility.m_Language, ButtonDisplayType.Default);

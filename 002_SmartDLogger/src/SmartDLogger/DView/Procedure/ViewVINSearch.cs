@@ -44,11 +44,11 @@ namespace SmartDLogger.DView.Procedure
             // moving back.
             if (StaticClassUtility.m_eRunType == RunType.Auto)
             {
-                dloggerForm.SetProgressStatus(StaticClassUtility.m_eRunType, 5);
+                dloggerForm.SetProgressStatus(StaticClassUtility.m_eRunType, (int)Operation.VEHICLE);
             }
             else
             {
-                dloggerForm.SetProgressStatus(StaticClassUtility.m_eRunType, 2);
+                dloggerForm.SetProgressStatus(StaticClassUtility.m_eRunType, (int)Operation.CONNECTION);
             }
 
             SetGraphicDisplay(GraphicDisplayType.Default, StaticClassUtility.m_eModuleType);
@@ -136,8 +136,7 @@ namespace SmartDLogger.DView.Procedure
         {
             // The trimmed box text and the unit label are joined with no separator, e.g. "12345"
             // and "km" give "12345km".
-            string mileage = textBoxMileage.Text.Trim() + laUnit.Text;
-            return mileage;
+            return textBoxMileage.Text.Trim() + laUnit.Text;
         }
 
         private UnitResult GetResultVinSearch(string vin, string mileage)
