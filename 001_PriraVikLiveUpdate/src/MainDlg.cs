@@ -763,11 +763,6 @@ namespace PriraVikLiveUpdate
                     }
                 }
 
-                // 스트림 닫기
-                zipInStream.Close();
-                fsInput.Close();
-
-
                 // 전체 진행상황을 보여줌
                 if (m_nUpdateProgramCnt == 2)
                     ProgressBarTotal.Step = 33;
@@ -827,6 +822,7 @@ namespace PriraVikLiveUpdate
             }
             finally
             {
+                // 스트림 닫기
                 if (zipInStream != null)
                     zipInStream.Close();
                 if (fsInput != null)
