@@ -109,6 +109,8 @@ namespace SmartDLogger.DForm
 
         public void SetLanguage(Maker maker, Language language)
         {
+            SetLanguageSettings(language);
+
             //Login, Connection
             viewMenu.SetLanguage(language);
             viewConnection.SetLanguage(language);
@@ -131,7 +133,6 @@ namespace SmartDLogger.DForm
             view2CHConnection.SetLanguage(language);
 
             SetSkinTheme(maker, language);
-            SetLanguageSettings(language);
         }
 
         public void SetLanguageSettings(Language language)
@@ -201,6 +202,7 @@ namespace SmartDLogger.DForm
             SetInformationEnable(false);
 
             //정비 절차에 대한 뷰 설정
+            viewConvertor.Visible = false;
             viewSetup.Visible = false;
             viewFWUpdate.Visible = false;
             viewOption.Visible = false;
@@ -562,6 +564,7 @@ namespace SmartDLogger.DForm
             viewVINSearch.InitializeVariable();
             viewSystem.InitializeVariable();
             viewEvent.InitializeVariable();
+            Set2ChProcedureDisplay(false);
             SetConnectionStatus(ModuleType.None);
 
             switch (StaticClassUtility.m_eRunType)
