@@ -96,12 +96,13 @@ namespace SmartDLogger.DView.Procedure
             StaticClassUtility.m_sECUROMID = string.Empty;
             StaticClassUtility.m_sECUInfoList = null;
             StaticClassUtility.m_dtSystemInfo = null;
+            StaticClassUtility.m_EcuRomIDs = null;
         }
 
         private void pbBefore_Click(object sender, EventArgs e)
         {
             // The shared state is cleared before stepping back, so the earlier step starts without
-            // this run's device or ECU data.
+            // this run's ECU data. Step2 takes the device again from the list's selection.
             this.InitializeVariable();
             this.SetBeforeStep();
         }
@@ -210,6 +211,11 @@ namespace SmartDLogger.DView.Procedure
             parentForm.SetProgressStatus(2);
 
             parentForm.SetConnectionStatus(ModuleType.None);
+
+            if (this.lbSetupInfoList.SelectedItem != null)
+            {
+                StaticClassUtility.m_eModuleType = ModuleType.CompactVCI;
+            }
 
             switch (StaticClassUtility.m_eModuleType)
             {
