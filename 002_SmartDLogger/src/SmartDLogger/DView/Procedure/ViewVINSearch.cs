@@ -281,9 +281,10 @@ namespace SmartDLogger.DView.Procedure
 
         private void pbNext_Click(object sender, EventArgs e)
         {
-            // Next skips the lookup only while the box holds exactly the VIN from the last
-            // successful search; any edit reruns the search, whose success also advances.
-            if (!string.IsNullOrEmpty(StaticClassUtility.m_sVIN) && textBoxVIN.Text.Equals(StaticClassUtility.m_sVIN))
+            // Next skips the lookup only while the boxes hold exactly the VIN and mileage from the
+            // last successful search; any edit reruns the search, whose success also advances.
+            if (!string.IsNullOrEmpty(StaticClassUtility.m_sVIN) && textBoxVIN.Text.Equals(StaticClassUtility.m_sVIN)
+                && GetMileageInfo().Equals(StaticClassUtility.m_sMileage))
             {
                 FormMain dloggerForm = this.ParentForm as FormMain;
                 dloggerForm.SetNextProcedure();
