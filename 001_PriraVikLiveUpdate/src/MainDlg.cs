@@ -19,6 +19,8 @@ namespace PriraVikLiveUpdate
         public const string m_strNoUpdate = "NO_UPDATE";
         public string[] m_strArgument;
         public int m_nUpdateProgramCnt;
+        // 업데이트 로직이 끝났는지 여부 (Retry로 다시 실행된 로직이 끝나면 바깥 로직은 로그를 남기지 않음)
+        public bool m_bUpdateProcessEnded;
 
         #region "외부 설정"
         // 인터넷 연결상태 체크
@@ -102,6 +104,10 @@ namespace PriraVikLiveUpdate
                 MessageBox.Show(" Parameter count does not match parameter value count. ", "GDS inside Live Update");
             }
 
+            // Retry로 다시 실행된 로직이 이미 결과를 로그에 남기고 끝냈으면 여기서 종료
+            if (m_bUpdateProcessEnded)
+                return;
+
             if(bResult)
             {
                 // 성공메시지 출력
@@ -157,6 +163,8 @@ namespace PriraVikLiveUpdate
                 UpdateLog.Flush();
                 UpdateLog.Close();
             }
+
+            m_bUpdateProcessEnded = true;
         }
 
         /// <summary>
@@ -509,6 +517,8 @@ namespace PriraVikLiveUpdate
         public bool DownloadUpdateFile(string strHttpURL, string strDownloadFile)
         {
             bool bResult = false;
+            Stream stream = null;
+            StreamWriter writer = null;
             labelCurrent.Text = "Downloading Update File";
             Application.DoEvents();
             ProgressBarCurrent.Visible = true;
@@ -536,13 +546,13 @@ namespace PriraVikLiveUpdate
                     ProgressBarCurrent.Maximum = (int)lFileSize;
 
                     // 스트림(Stream) 생성. 서버가 보낸 응답을 Stream 개체에 반환
-                    Stream stream = response.GetResponseStream();
+                    stream = response.GetResponseStream();
 
                     byte[] ReadBuffer = new byte[50000];
 
 		            // 지정된 경로에 다운로드할 파일을 생성
                     FileStream fs = new FileStream(strDownloadFile, FileMode.Create);
-                    StreamWriter writer = new StreamWriter(fs);
+                    writer = new StreamWriter(fs);
 
                     do
                     {
@@ -561,10 +571,6 @@ namespace PriraVikLiveUpdate
                             Application.DoEvents();                            
                         }
                     } while (nCount > 0);
-
-
-                    writer.Close();
-                    stream.Close();
 
                     // 전체 진행상황을 보여줌
                     if(m_nUpdateProgramCnt == 2)
@@ -619,6 +625,14 @@ namespace PriraVikLiveUpdate
                 catch (Exception ex)
                 {
                     Console.WriteLine("===== Error : " + ex + "=====");
+                }
+                finally
+                {
+                    // 스트림 닫기
+                    if (writer != null)
+                        writer.Close();
+                    if (stream != null)
+                        stream.Close();
                 }
 
                 if (!bResult)
