@@ -16,10 +16,10 @@ namespace SmartDLogger.Tests
     [Collection("UI")]
     public class LoginTests
     {
-        // Where the program stands: sign-in shown, first procedure shown, signed in, Convertor and Setup usable.
+        // Where the program stands: sign-in shown, Convertor shown, first procedure shown, signed in, Convertor and Setup usable.
         static string State(FormMain form)
         {
-            return string.Join(",", Find(form, "viewLogin").Visible, Find(form, "viewCondition").Visible,
+            return string.Join(",", Find(form, "viewLogin").Visible, Find(form, "viewConvertor").Visible, Find(form, "viewCondition").Visible,
                 StaticClassUtility.m_bIsLogined, Find(form, "viewMenu", "btnConvertor").Enabled, Find(form, "viewMenu", "btnSetup").Enabled);
         }
 
@@ -43,7 +43,7 @@ namespace SmartDLogger.Tests
                     f => { ((Button)Find(f, "viewMenu", "btnAnalyzer")).PerformClick();
                            for (int i = 0; i < 50 && !File.Exists(started); i++) { Thread.Sleep(100); }
                            File.Delete(analyzer); ((Button)Find(f, "viewMenu", "btnAnalyzer")).PerformClick(); },
-                    f => ((Button)Find(f, "viewMenu", "btnLogOff")).PerformClick());
+                    f => { ((Button)Find(f, "viewMenu", "btnConvertor")).PerformClick(); ((Button)Find(f, "viewMenu", "btnLogOff")).PerformClick(); });
             }
             string startedFrom = File.Exists(started) ? File.ReadAllText(started).Trim() : null;
             File.Delete(started);
@@ -51,11 +51,11 @@ namespace SmartDLogger.Tests
             Assert.Equal(new[] { Settings.Default.VIEW_LOGIN_MESSAGE_LoginFailed, Settings.Default.VIEW_LOGIN_MESSAGE_NotPermission,
                 Settings.Default.VIEW_MENU_MESSAGE_LogOff }, messages);
             Assert.Equal(new[] {
-                "True,False,False,False,True",   // wrong password: still at sign-in
-                "True,False,False,False,True",   // no permission for SmartDLogger: refused
-                "False,True,True,True,True",     // signed in: the Auto procedure's first screen
-                "False,True,True,True,True",     // the Analyzer started; with none installed, nothing started and still open
-                "True,False,False,False,True",   // logged off: sign-in again
+                "True,False,False,False,False,True",   // wrong password: still at sign-in
+                "True,False,False,False,False,True",   // no permission for SmartDLogger: refused
+                "False,False,True,True,True,True",     // signed in: the Auto procedure's first screen
+                "False,False,True,True,True,True",     // the Analyzer started; with none installed, nothing started and still open
+                "True,False,False,False,False,True",   // logged off from the Convertor: sign-in again, the Convertor gone
             }, states);
             Assert.Equal("tester", StaticClassUtility.m_sUserID);
             Assert.Equal(analyzer, startedFrom);

@@ -45,7 +45,8 @@ namespace SmartDLogger.Tests
                     f => string.Join(",", Ini("OptionInfo.ini", "OptionInfo", "SetupType"), Ini("OptionInfo.ini", "OptionInfo", "MileageUnit"),
                         Ini("OptionInfo.ini", "OptionInfo", "Language"), Ini("OptionInfo.ini", "OptionInfo", "SkinTheme"), DUtility.CoreManager.StaticClassUtility.m_Language,
                         Find(f, "viewCondition").Visible ? "Condition" : Find(f, "viewManual").Visible ? "Manual" : "-",
-                        Find(f, "viewVINSearch", "laUnit").Text, Find(f, "viewSetup", "laMainTitle").Text, Settings.Default.VIEW_SETUP_MESSAGE_COMPortValidationWrong),
+                        Find(f, "viewVINSearch", "laUnit").Text, Find(f, "viewSetup", "laMainTitle").Text, Settings.Default.VIEW_SETUP_MESSAGE_COMPortValidationWrong,
+                        Find(f, "viewMenu", "btnLogOff").Text),
                     m => messages.Count == 1 ? DialogResult.Cancel : DialogResult.OK,
                     messages, new Dictionary<string, string> { ["OptionInfo.ini"] = null },
                     f => { Menu(f, "btnUserOption"); ((ComboBox)Find(f, "viewOption", "cbLanguage")).SelectedIndex = 2; },
@@ -57,11 +58,11 @@ namespace SmartDLogger.Tests
             }
 
             Assert.Equal(new[] {
-                "Auto,km,한국어,,한국어,-,km,장치 셋업,입력 값이 잘못되었습니다.",                // before sign-in: views and messages follow the language
-                "Auto,km,한국어,Zentemex,한국어,Condition,km,장치 셋업,입력 값이 잘못되었습니다.", // signed in: the maker picks the skin, the language stays
-                "Manual,mile,한국어,Zalvirio,한국어,Manual,mile,장치 셋업,입력 값이 잘못되었습니다.", // written; the procedure restarts as Manual
-                "Manual,mile,한국어,Zalvirio,한국어,Manual,mile,장치 셋업,입력 값이 잘못되었습니다.", // reset cancelled: nothing changes
-                "Auto,km,English,,English,Condition,km,Setup,Input value is invalid.",              // reset: defaults, skin left to the next sign-in
+                "Auto,km,한국어,,한국어,-,km,장치 셋업,입력 값이 잘못되었습니다.,로그 오프",                // before sign-in: views, menu and messages follow the language
+                "Auto,km,한국어,Zentemex,한국어,Condition,km,장치 셋업,입력 값이 잘못되었습니다.,로그 오프", // signed in: the maker picks the skin, the language stays
+                "Manual,mile,한국어,Zalvirio,한국어,Manual,mile,장치 셋업,입력 값이 잘못되었습니다.,로그 오프", // written; the procedure restarts as Manual
+                "Manual,mile,한국어,Zalvirio,한국어,Manual,mile,장치 셋업,입력 값이 잘못되었습니다.,로그 오프", // reset cancelled: nothing changes
+                "Auto,km,English,,English,Condition,km,Setup,Input value is invalid.,Log Off",              // reset: defaults, skin left to the next sign-in
             }, states);
             Assert.Equal(new[] { "모든 옵션이 초기화 됩니다. 계속 진행 하시겠습니까?", "모든 옵션이 초기화 됩니다. 계속 진행 하시겠습니까?" }, messages);
         }

@@ -24,6 +24,8 @@ namespace SmartDLogger.Tests
         readonly string started = Path.Combine(Application.StartupPath, Prog + ".started");
         readonly HttpListener http = new HttpListener();
         readonly string url;
+        // Requests for the zips answered 404 before they are served; Retry/Cancel boxes answered Retry before Cancel.
+        int notServedYet, retries;
 
         public UpdaterTests()
         {
@@ -48,7 +50,7 @@ namespace SmartDLogger.Tests
                 {
                     HttpListenerContext c = http.GetContext();
                     string name = Path.GetFileNameWithoutExtension(c.Request.Url.AbsolutePath);
-                    if (name == Prog || name == Analyzer)
+                    if ((name == Prog || name == Analyzer) && Interlocked.Decrement(ref notServedYet) < 0)
                     {
                         var ms = new MemoryStream();
                         using (var zs = new ZipOutputStream(ms))
@@ -69,7 +71,7 @@ namespace SmartDLogger.Tests
             catch (Exception) { }
         }
 
-        // Runs the updater as its Program does, answering its Retry/Cancel box with Cancel; Application.Run must return
+        // Runs the updater as its Program does, answering its Retry/Cancel box with Cancel (Retry first, retries times); Application.Run must return
         // once the updater closes (after 60 s the timer's exception ends the run, and the test fails).
         string RunUpdater(params string[] args)
         {
@@ -82,7 +84,7 @@ namespace SmartDLogger.Tests
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != dlg).ToList())
-                        f.DialogResult = DialogResult.Cancel;
+                        f.DialogResult = retries-- > 0 ? DialogResult.Retry : DialogResult.Cancel;
                     if (sw.Elapsed.TotalSeconds > 60)
                         throw new TimeoutException("the updater did not exit");
                 };
@@ -103,6 +105,13 @@ namespace SmartDLogger.Tests
             Assert.Equal("AB", File.ReadAllText(Path.Combine(dir, Prog + "Info.ini")));
             Assert.False(Directory.Exists(Path.Combine(dir, "TempPriraVik")));
             Assert.Contains("Internet update process successful.", text);
+            Assert.Equal("started", File.ReadAllText(started).Trim());
+
+            // A download that fails once, then Retry: the run that Retry starts updates, and it alone is logged.
+            notServedYet = retries = 1;
+            text = RunUpdater(Prog, url + Prog + ".zip", Analyzer, "FALSE");
+            Assert.Contains("Internet update process successful.", text);
+            Assert.DoesNotContain("Internet update process failed.", text);
             Assert.Equal("started", File.ReadAllText(started).Trim());
         }
 
