@@ -48,14 +48,14 @@ namespace SmartDLogger.DView.Procedure
         [System.ComponentModel.Description("연결 실패")]
         ConnectFail,
         /// <summary>
-        /// 펌웨어버전이 낮은 경우
-        /// </summary>
-        [System.ComponentModel.Description("펌웨어버전이 낮은 경우")]
-        NotDLoggerFirmware,
-        /// <summary>
         /// DLogger용 펌웨어가 아닌 경우
         /// </summary>
         [System.ComponentModel.Description("DLogger용 펌웨어가 아닌 경우")]
+        NotDLoggerFirmware,
+        /// <summary>
+        /// 펌웨어버전이 낮은 경우
+        /// </summary>
+        [System.ComponentModel.Description("펌웨어버전이 낮은 경우")]
         LowFirmwareVersion,
         /// <summary>
         /// 기타 에러 발생
